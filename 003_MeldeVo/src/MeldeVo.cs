@@ -128,6 +128,17 @@ namespace MeldeVo {
         /// </summary>
         [DispId(29)]
         int ShowPlugIn([In] int hwndParent);
+        [DispId(30)]
+        int AddQRCode([In] int nPageIndex, [MarshalAs(UnmanagedType.BStr), In] string bstrQRCodeContent, [In] short nXPos, [In] short nYPos, [In] float alpha, [In] float fZoom, [In] short rotate);
+        [DispId(31)]
+        int DecodeDocument([MarshalAs(UnmanagedType.BStr), In] string sourceFile, [MarshalAs(UnmanagedType.BStr), In] string despFile, [In] int lFlag);
+        [DispId(32)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetApproveInfo();
+        [DispId(33)]
+        int SetApprovePostfix([MarshalAs(UnmanagedType.BStr), In] string approveText);
+        [DispId(34)]
+        int SetUploadFileServerInfo([MarshalAs(UnmanagedType.BStr), In] string serverUrl, [MarshalAs(UnmanagedType.BStr), In] string fileForm, [MarshalAs(UnmanagedType.BStr), In] string extraParam);
 
     }
 
@@ -204,6 +215,18 @@ namespace MeldeVo {
         public virtual extern int SetScrollFlag([In] short flag);
         [DispId(29)]
         public virtual extern int ShowPlugIn([In] int hwndParent);
+        [DispId(30)]
+        public virtual extern int AddQRCode([In] int nPageIndex, [MarshalAs(UnmanagedType.BStr), In] string bstrQRCodeContent, [In] short nXPos, [In] short nYPos, [In] float alpha, [In] float fZoom, [In] short rotate);
+        [DispId(31)]
+        public virtual extern int DecodeDocument([MarshalAs(UnmanagedType.BStr), In] string sourceFile, [MarshalAs(UnmanagedType.BStr), In] string despFile, [In] int lFlag);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(32)]
+        public virtual extern string GetApproveInfo();
+        [DispId(33)]
+        public virtual extern int SetApprovePostfix([MarshalAs(UnmanagedType.BStr), In] string approveText);
+        [DispId(34)]
+        public virtual extern int SetUploadFileServerInfo([MarshalAs(UnmanagedType.BStr), In] string serverUrl, [MarshalAs(UnmanagedType.BStr), In] string fileForm, [MarshalAs(UnmanagedType.BStr), In] string extraParam);
+        public virtual extern event _ITGPDFPlugInCtrlEvents_OnEventFinishEventHandler OnEventFinish;
     }
 
     /// <summary>

@@ -185,6 +185,44 @@ namespace MelveRo
         /// </summary>
         [DispId(60), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int Ep_PrintFileEx([In, MarshalAs(UnmanagedType.BStr)] string jsonParam);
+        [DispId(61), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string Ep_GetCAProviderList([In, MarshalAs(UnmanagedType.BStr)] string extInfo);
+        [DispId(62), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string Ep_InitCAPlugin([In, MarshalAs(UnmanagedType.BStr)] string jsonParam);
+        [DispId(63), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string Ep_GetCertList([In, MarshalAs(UnmanagedType.BStr)] string jsonParam);
+        [DispId(64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern int Ep_SignPDFByMobileShield([In, MarshalAs(UnmanagedType.BStr)] string signParams);
+        [DispId(65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string Ep_InitOpenApiServer([In, MarshalAs(UnmanagedType.BStr)] string jsonParam);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Ep_AfterControlReady([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterControlReadyEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Ep_AfterControlReady([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterControlReadyEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Ep_AfterDelSignature([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelSignatureEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Ep_AfterDelSignature([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelSignatureEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Ep_AfterSignPDF([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterSignPDFEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Ep_AfterSignPDF([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterSignPDFEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Ep_AfterAddComment([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Ep_AfterAddComment([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Ep_AfterDelComment([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Ep_AfterDelComment([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Ep_AfterUpload([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterUploadEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Ep_AfterUpload([In] _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterUploadEventHandler h);
     }
 
     /// <summary>

@@ -1,0 +1,72 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    public class ComWrapperTests
+    {
+        [Fact]
+        public void GarrezaWrapperWithoutControlNamesTheMethod()
+        {
+            using (var ax = new AxMeldeVo.AxGARREZAPlugInCtrl())
+            {
+                var ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => ax.LoadPDF("a.pdf"));
+                Assert.Contains("LoadPDF", ex.ToString());
+                ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => ax.SetUploadFileServerInfo("u", "f", "x"));
+                Assert.Contains("SetUploadFileServerInfo", ex.ToString());
+            }
+        }
+
+        [Fact]
+        public void ZjggzyWrapperWithoutControlNamesTheMethod()
+        {
+            using (var ax = new AxMelveRo.AxZJGGZYPDFPlugInCtrl())
+            {
+                var ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => ax.Ep_OpenFile("a.pdf", "", ""));
+                Assert.Contains("Ep_OpenFile", ex.ToString());
+                ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => ax.Ep_InitOpenApiServer("{}"));
+                Assert.Contains("Ep_InitOpenApiServer", ex.ToString());
+            }
+        }
+
+        [Fact]
+        public void GarrezaMulticasterRaisesOnWrapper()
+        {
+            using (var ax = new AxMeldeVo.AxGARREZAPlugInCtrl())
+            {
+                object sender = null;
+                AxMeldeVo._ITGPDFPlugInCtrlEvents_OnEventFinishEvent got = null;
+                ax.OnEventFinish += (s, e) => { sender = s; got = e; };
+                new AxMeldeVo.AxGARREZAPlugInCtrlEventMulticaster(ax).OnEventFinish(3, -7, "done");
+                Assert.Same(ax, sender);
+                Assert.Equal(3, got.eventID);
+                Assert.Equal(-7, got.errorCode);
+                Assert.Equal("done", got.msg);
+            }
+        }
+
+        [Fact]
+        public void ZjggzyMulticasterRaisesEachEventOnWrapper()
+        {
+            using (var ax = new AxMelveRo.AxZJGGZYPDFPlugInCtrl())
+            {
+                var seen = new System.Collections.Generic.List<string>();
+                ax.Ep_AfterControlReady += (s, e) => { Assert.Same(ax, s); seen.Add("ready"); };
+                ax.Ep_AfterDelSignatureEvent += (s, e) => { Assert.Same(ax, s); seen.Add("delsig"); };
+                ax.Ep_AfterSignPDFEvent += (s, e) => { Assert.Same(ax, s); seen.Add("sign"); };
+                ax.Ep_AfterAddCommentEvent += (s, e) => { Assert.Same(ax, s); seen.Add("add:" + e.bstrVal); };
+                ax.Ep_AfterDelCommentEvent += (s, e) => { Assert.Same(ax, s); seen.Add("del:" + e.bstrVal); };
+                ax.Ep_AfterUpload += (s, e) => { Assert.Same(ax, s); seen.Add("upload"); };
+                var m = new AxMelveRo.AxZJGGZYPDFPlugInCtrlEventMulticaster(ax);
+                m.Ep_AfterControlReady();
+                m.Ep_AfterDelSignature();
+                m.Ep_AfterSignPDF();
+                m.Ep_AfterAddComment("c1");
+                m.Ep_AfterDelComment("c2");
+                m.Ep_AfterUpload();
+                Assert.Equal(new[] { "ready", "delsig", "sign", "add:c1", "del:c2", "upload" }, seen);
+            }
+        }
+    }
+}
