@@ -1,4 +1,4 @@
-namespace RemoteTenderFileUpload.RemoteFileUpload {
+namespace calroNo.ServiceReference1 {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Data;
@@ -30,7 +30,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
     public partial class IsPrjNoExistRequest {
         
         [MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader;
+        public calroNo.ServiceReference1.AuthHeader AuthHeader;
         
         [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
         public string prjNo;
@@ -38,7 +38,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
         public IsPrjNoExistRequest() {
         }
         
-        public IsPrjNoExistRequest(RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader, string prjNo) {
+        public IsPrjNoExistRequest(calroNo.ServiceReference1.AuthHeader AuthHeader, string prjNo) {
             this.AuthHeader = AuthHeader;
             this.prjNo = prjNo;
         }
@@ -68,7 +68,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
     public partial class GetZbFileXmlRequest {
         
         [MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader;
+        public calroNo.ServiceReference1.AuthHeader AuthHeader;
         
         [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
         public string SectId;
@@ -76,7 +76,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
         public GetZbFileXmlRequest() {
         }
         
-        public GetZbFileXmlRequest(RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader, string SectId) {
+        public GetZbFileXmlRequest(calroNo.ServiceReference1.AuthHeader AuthHeader, string SectId) {
             this.AuthHeader = AuthHeader;
             this.SectId = SectId;
         }
@@ -106,7 +106,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
     public partial class GetTbFileUploadSectRequest {
         
         [MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader;
+        public calroNo.ServiceReference1.AuthHeader AuthHeader;
         
         [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
         public string caSN;
@@ -114,7 +114,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
         public GetTbFileUploadSectRequest() {
         }
         
-        public GetTbFileUploadSectRequest(RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader, string caSN) {
+        public GetTbFileUploadSectRequest(calroNo.ServiceReference1.AuthHeader AuthHeader, string caSN) {
             this.AuthHeader = AuthHeader;
             this.caSN = caSN;
         }
@@ -127,12 +127,12 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
     public partial class GetTbFileUploadSectResponse {
         
         [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
-        public RemoteTenderFileUpload.RemoteFileUpload.sp_TbFileUploadSect_Result[] GetTbFileUploadSectResult;
+        public calroNo.ServiceReference1.sp_TbFileUploadSect_Result[] GetTbFileUploadSectResult;
         
         public GetTbFileUploadSectResponse() {
         }
         
-        public GetTbFileUploadSectResponse(RemoteTenderFileUpload.RemoteFileUpload.sp_TbFileUploadSect_Result[] GetTbFileUploadSectResult) {
+        public GetTbFileUploadSectResponse(calroNo.ServiceReference1.sp_TbFileUploadSect_Result[] GetTbFileUploadSectResult) {
             this.GetTbFileUploadSectResult = GetTbFileUploadSectResult;
         }
     }
@@ -144,7 +144,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
     public partial class GetSectZbFileRequest {
         
         [MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader;
+        public calroNo.ServiceReference1.AuthHeader AuthHeader;
         
         [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
         public string caSn;
@@ -152,7 +152,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
         public GetSectZbFileRequest() {
         }
         
-        public GetSectZbFileRequest(RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader, string caSn) {
+        public GetSectZbFileRequest(calroNo.ServiceReference1.AuthHeader AuthHeader, string caSn) {
             this.AuthHeader = AuthHeader;
             this.caSn = caSn;
         }
@@ -182,7 +182,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
     public partial class GetTbSectRequest {
         
         [MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader;
+        public calroNo.ServiceReference1.AuthHeader AuthHeader;
         
         [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
         public string caSn;
@@ -190,7 +190,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
         public GetTbSectRequest() {
         }
         
-        public GetTbSectRequest(RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader, string caSn) {
+        public GetTbSectRequest(calroNo.ServiceReference1.AuthHeader AuthHeader, string caSn) {
             this.AuthHeader = AuthHeader;
             this.caSn = caSn;
         }
@@ -220,7 +220,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
     public partial class DelTbFileRequest {
         
         [MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader;
+        public calroNo.ServiceReference1.AuthHeader AuthHeader;
         
         [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
         public string caSn;
@@ -231,7 +231,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
         public DelTbFileRequest() {
         }
         
-        public DelTbFileRequest(RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader, string caSn, string SectId) {
+        public DelTbFileRequest(calroNo.ServiceReference1.AuthHeader AuthHeader, string caSn, string SectId) {
             this.AuthHeader = AuthHeader;
             this.caSn = caSn;
             this.SectId = SectId;
@@ -262,7 +262,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
     public partial class GetKbSectRequest {
         
         [MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader;
+        public calroNo.ServiceReference1.AuthHeader AuthHeader;
         
         [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
         public string caSn;
@@ -270,7 +270,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
         public GetKbSectRequest() {
         }
         
-        public GetKbSectRequest(RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader, string caSn) {
+        public GetKbSectRequest(calroNo.ServiceReference1.AuthHeader AuthHeader, string caSn) {
             this.AuthHeader = AuthHeader;
             this.caSn = caSn;
         }
@@ -300,7 +300,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
     public partial class VerifyUploadedFileRequest {
         
         [MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader;
+        public calroNo.ServiceReference1.AuthHeader AuthHeader;
         
         [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
         public string prjId;
@@ -332,7 +332,7 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
         public VerifyUploadedFileRequest() {
         }
         
-        public VerifyUploadedFileRequest(RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader, string prjId, string sectId, string prjNo, string sectNo, string caId, string fileName, string envelope, string nationalEnvelope, string hash) {
+        public VerifyUploadedFileRequest(calroNo.ServiceReference1.AuthHeader AuthHeader, string prjId, string sectId, string prjNo, string sectNo, string caId, string fileName, string envelope, string nationalEnvelope, string hash) {
             this.AuthHeader = AuthHeader;
             this.prjId = prjId;
             this.sectId = sectId;
@@ -360,31 +360,6 @@ namespace RemoteTenderFileUpload.RemoteFileUpload {
         
         public VerifyUploadedFileResponse(string VerifyUploadedFileResult) {
             this.VerifyUploadedFileResult = VerifyUploadedFileResult;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [MessageContractAttribute(WrapperName="GetEnvelope", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class GetEnvelopeRequest {
-        
-        [MessageHeaderAttribute(Namespace="http://tempuri.org/")]
-        public RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader;
-        
-        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
-        public string caId;
-        
-        [MessageBodyMember(Namespace="http://tempuri.org/", Order=1)]
-        public string sectId;
-        
-        public GetEnvelopeRequest() {
-        }
-        
-        public GetEnvelopeRequest(RemoteTenderFileUpload.RemoteFileUpload.AuthHeader AuthHeader, string caId, string sectId) {
-            this.AuthHeader = AuthHeader;
-            this.caId = caId;
-            this.sectId = sectId;
         }
     }
 }
