@@ -1320,7 +1320,7 @@ namespace calroNo
             string fileName = "";
 
             Filelists fileNames = new Filelists();
-            string key = tabs.SelectedTab.Name;
+            string key = tabsDzbs.SelectedTab.Name;
             Filelists fileList;
             List<Filelist> filelistCurrent;
             filelistCurrent = _tagFiles[key];
