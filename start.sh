@@ -1,0 +1,33 @@
+#!/bin/bash
+# Starts a program of this project on this machine, with the stand-ins it needs (see README):
+#   ./start.sh tendertool    the bid-document tool (the tender service stand-in is started first)
+# Under Xvfb unless DISPLAY is set. Outside programs it opens are recorded in outside-programs.log,
+# printed PDFs land in printer/.
+set -e
+cd "$(dirname "$0")"
+ROOT=$PWD
+what=${1:-tendertool}
+dotnet build TenderTool.slnx -v q -nologo > /dev/null
+export MONO_IOMAP=all
+export OUTSIDE_PROGRAMS_LOG=${OUTSIDE_PROGRAMS_LOG:-$ROOT/outside-programs.log}
+export PDF_PRINTER_DIR=${PDF_PRINTER_DIR:-$ROOT/printer}
+BIN=$ROOT/011_calroNo/bin/Debug/net48
+mkdir -p "$ROOT/out/path" "$BIN/SwbSoft"
+for name in Explorer.exe xdg-open; do cp stubs/outside-programs/record "$ROOT/out/path/$name"; done
+cp stubs/outside-programs/record "$BIN/SwbSoft/SwbTool.exe"
+cp stubs/outside-programs/record "$BIN/RemotelyTBFileDecrypt.exe"
+export PATH=$ROOT/out/path:$PATH
+
+pids=()
+trap 'kill "${pids[@]}" 2>/dev/null || true' EXIT
+if ! (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null; then
+  mono stubs/TenderService/bin/Debug/net48/TenderService.exe 8731 stubs/TenderService/tender-data.xml &
+  pids+=($!)
+  for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null && break; sleep 0.2; done
+fi
+
+case "$what" in
+  tendertool) cmd=(mono stubs/ActiveXHost/bin/Debug/net48/ActiveXHost.exe "$BIN/TenderTool.exe") ;;
+  *) echo "usage: ./start.sh tendertool" >&2; exit 2 ;;
+esac
+if [ -z "$DISPLAY" ]; then xvfb-run -a -s "-screen 0 1280x900x24" "${cmd[@]}"; else "${cmd[@]}"; fi
