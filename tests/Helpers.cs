@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -34,27 +35,35 @@ namespace Tests
     }
 
     /// <summary>
-    /// Answers the modal dialogs that an action opens (Message, MessageBox, the program's own
-    /// dialogs), as a user would, and records their texts.
+    /// Answers the modal dialogs that an action opens (Message, MessageBox, file and folder
+    /// dialogs, the program's own dialogs), as a user would, and records their texts. Each dialog
+    /// gets the first answer that takes it; any other is answered Yes (or closed).
     /// </summary>
     internal static class Dialogs
     {
         public static List<string> Answer(Action action, params Func<Form, bool>[] answers)
         {
             var texts = new List<string>();
-            int next = 0;
+            Exception failed = null;
             var timer = new Timer { Interval = 30 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                // The newest dialog is the one on top, the one a user answers.
+                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
                 {
                     if (!f.Modal || !f.Visible || f.Tag as string == "answered") continue;
-                    texts.Add(Describe(f));
+                    texts.Add(Describe(f)); if (Environment.GetEnvironmentVariable("DIALOG_TRACE") != null) Console.Error.WriteLine("DIALOG " + texts[texts.Count - 1]);
                     f.Tag = "answered";
-                    bool handled = next < answers.Length && answers[next++](f);
+                    bool handled;
+                    try { handled = answers.Any(a => a(f)); }
+                    catch (Exception ex) { failed = failed ?? ex; handled = false; }
                     if (!handled)
                     {
-                        f.DialogResult = DialogResult.Yes;
+                        // Accepts: Yes or OK, whichever the dialog offers.
+                        Button accept = AllControls(f).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK
+                            || new[] { "OK", "&OK", "Yes", "&Yes", "确定" }.Contains(b.Text));
+                        if (accept != null) accept.PerformClick();
+                        else f.DialogResult = DialogResult.Yes;
                         if (f.Visible) f.Close();
                     }
                     return;
@@ -63,12 +72,56 @@ namespace Tests
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
+            if (failed != null) throw new InvalidOperationException("answering a dialog failed", failed);
             return texts;
         }
 
-        public static Func<Form, bool> Reply(DialogResult r)
+        /// <summary>Answers the program's own dialogs of type T (Message, InputPassword …).</summary>
+        public static Func<Form, bool> On<T>(Action<T> act) where T : Form
         {
-            return f => { f.DialogResult = r; return true; };
+            return f => { if (!(f is T)) return false; act((T)f); return true; };
+        }
+
+        public static Func<Form, bool> On<T>(DialogResult r) where T : Form
+        {
+            return On<T>(f => f.DialogResult = r);
+        }
+
+        /// <summary>Picks a file in the next OpenFileDialog: its path typed as the file name, then Open.</summary>
+        public static Func<Form, bool> PickFile(string path)
+        {
+            return f =>
+            {
+                FieldInfo owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (owner == null || !(owner.GetValue(f) is FileDialog)) return false;
+                f.Controls.OfType<Control>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = path;
+                f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                return true;
+            };
+        }
+
+        /// <summary>Picks a folder in the next FolderBrowserDialog.</summary>
+        public static Func<Form, bool> PickFolder(string path)
+        {
+            return f => Owner<FolderBrowserDialog>(f, d => typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(d, path));
+        }
+
+        private static bool Owner<T>(Form f, Action<T> set) where T : CommonDialog
+        {
+            FieldInfo owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (owner == null || !(owner.GetValue(f) is T)) return false;
+            set((T)owner.GetValue(f));
+            f.DialogResult = DialogResult.OK;
+            return true;
+        }
+
+        private static IEnumerable<Control> AllControls(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                yield return k;
+                foreach (Control g in AllControls(k)) yield return g;
+            }
         }
 
         private static string Describe(Form f)

@@ -19,6 +19,8 @@ namespace ActiveXHost
 
         private static readonly Dictionary<Guid, Type> controls = new Dictionary<Guid, Type>();
 
+        private static readonly HashSet<AxHost> attached = new HashSet<AxHost>();
+
         static Host()
         {
             foreach (Type t in new Type[] { typeof(ZjggzyPdfControl), typeof(GarrezaPdfControl) })
@@ -46,6 +48,17 @@ namespace ActiveXHost
             return runner.Run(exe, rest);
         }
 
+        /// <summary>
+        /// Mono's HTTP client resumes its internal awaits on the caller's SynchronizationContext; on
+        /// the WinForms one, a synchronous service call made on the UI thread (as the programs make
+        /// them) then waits for a continuation queued behind itself. The UI thread keeps none.
+        /// </summary>
+        public static void KeepServiceCallsOffTheUiContext()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+        }
+
         /// <summary>Attaches the stand-ins to every AxHost of the open forms whenever the UI is idle.</summary>
         public static void Install()
         {
@@ -64,7 +77,7 @@ namespace ActiveXHost
             foreach (Control c in root.Controls)
             {
                 AxHost ax = c as AxHost;
-                if (ax != null && typeof(AxHost).GetField("instance", Private).GetValue(ax) == null)
+                if (ax != null && !attached.Contains(ax))
                 {
                     AttachOne(ax);
                 }
@@ -80,33 +93,14 @@ namespace ActiveXHost
             {
                 return;
             }
-            typeof(AxHost).GetField("instance", Private).SetValue(ax, Activator.CreateInstance(type));
+            FieldInfo instance = typeof(AxHost).GetField("instance", Private);
+            instance.SetValue(ax, Activator.CreateInstance(type));
             typeof(Control).GetField("is_visible", Private).SetValue(ax, false);
             ax.GetType().GetMethod("AttachInterfaces", Private).Invoke(ax, null);
-            // AxHost.Dispose releases the control as a COM object, which the managed stand-in is not.
-            Form form = ax.FindForm();
-            if (form != null)
-            {
-                form.FormClosed += (s, e) => Detach(ax);
-            }
-        }
-
-        private static void Detach(AxHost ax)
-        {
-            typeof(AxHost).GetField("instance", Private).SetValue(ax, null);
-        }
-
-        /// <summary>Takes the stand-ins back from every AxHost under root, before it is disposed.</summary>
-        public static void Release(Control root)
-        {
-            foreach (Control c in root.Controls)
-            {
-                if (c is AxHost)
-                {
-                    Detach((AxHost)c);
-                }
-                Release(c);
-            }
+            // The wrapper keeps the control it took in AttachInterfaces; AxHost itself must not, as
+            // its Dispose releases it as a COM object, which the managed stand-in is not.
+            instance.SetValue(ax, null);
+            attached.Add(ax);
         }
 
         /// <summary>Runs the program's entry point inside its own application domain.</summary>
@@ -120,6 +114,7 @@ namespace ActiveXHost
                     string dll = Path.Combine(hostDir, new AssemblyName(e.Name).Name + ".dll");
                     return File.Exists(dll) ? Assembly.LoadFrom(dll) : null;
                 };
+                KeepServiceCallsOffTheUiContext();
                 Install();
                 Assembly program = Assembly.LoadFrom(exe);
                 MethodInfo main = program.EntryPoint;

@@ -192,7 +192,21 @@ namespace ActiveXHost
 
         public int Ep_OpenFile(string FilePath, string Password, string DestPath)
         {
-            throw new NotSupportedException("Ep_OpenFile is not offered by the PDF control stand-in");
+            try
+            {
+                PdfReader reader = new PdfReader(File.ReadAllBytes(FilePath));
+                pageCount = reader.NumberOfPages;
+                signatureCount = reader.AcroFields.GetSignatureNames().Count;
+                reader.Close();
+            }
+            catch (Exception)
+            {
+                return -1;
+            }
+            filePath = FilePath;
+            document = File.ReadAllBytes(FilePath);
+            currentPage = 1;
+            return 0;
         }
 
         public void Ep_SaveAs(string FilePath)

@@ -13,17 +13,27 @@ using calroNo.ServiceReference1;
 
 namespace TenderService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true, UseSynchronizationContext = false)]
     public class TenderPlatform : RemoteFileUploadSoap
     {
-        private readonly XElement data;
+        private readonly string dataFile;
 
         public TenderPlatform(string dataFile)
         {
-            data = XElement.Load(dataFile);
+            this.dataFile = dataFile;
         }
 
-        public static ServiceHost Open(int port, string dataFile)
+        /// <summary>The data file as it is now: each request is answered from its current content.</summary>
+        private XElement data
+        {
+            get
+            {
+                Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff ") + OperationContext.Current.IncomingMessageHeaders.Action);
+                return XElement.Load(dataFile);
+            }
+        }
+
+        private static ServiceHost Open(int port, string dataFile)
         {
             ServiceHost host = new ServiceHost(new TenderPlatform(dataFile), new Uri("http://127.0.0.1:" + port + "/"));
             host.AddServiceEndpoint(typeof(RemoteFileUploadSoap), new BasicHttpBinding { MaxReceivedMessageSize = 64 << 20 }, "RemoteFileUpload.asmx");
