@@ -1,6 +1,8 @@
 #!/bin/bash
 # Starts a program of this project on this machine, with the stand-ins it needs (see README):
 #   ./start.sh tendertool    the bid-document tool (the tender service stand-in is started first)
+#   ./start.sh upload        the upload tool RemoteTenderFileUpload (service stand-in and FTP server
+#                            on 127.0.0.1:2121, serving ftp-root/, are started first)
 # Under Xvfb unless DISPLAY is set. Outside programs it opens are recorded in outside-programs.log,
 # printed PDFs land in printer/.
 set -e
@@ -26,8 +28,16 @@ if ! (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null; then
   for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null && break; sleep 0.2; done
 fi
 
+if ! (echo > /dev/tcp/127.0.0.1/2121) 2>/dev/null; then
+  mkdir -p "$ROOT/ftp-root"
+  bash scripts/ftp-server.sh "$ROOT/ftp-root" > "$ROOT/out/ftp.log" 2>&1 &
+  pids+=($!)
+  for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/2121) 2>/dev/null && break; sleep 0.2; done
+fi
+
 case "$what" in
   tendertool) cmd=(mono stubs/ActiveXHost/bin/Debug/net48/ActiveXHost.exe "$BIN/TenderTool.exe") ;;
-  *) echo "usage: ./start.sh tendertool" >&2; exit 2 ;;
+  upload) cmd=(mono "$BIN/RemoteTenderFileUpload.exe") ;;
+  *) echo "usage: ./start.sh tendertool|upload" >&2; exit 2 ;;
 esac
 if [ -z "$DISPLAY" ]; then xvfb-run -a -s "-screen 0 1280x900x24" "${cmd[@]}"; else "${cmd[@]}"; fi

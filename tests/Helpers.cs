@@ -21,6 +21,18 @@ namespace Tests
             o.GetType().GetField(name, All).SetValue(o, value);
         }
 
+        public static object CallStatic(Type type, string name, params object[] args)
+        {
+            try
+            {
+                return type.GetMethod(name, All).Invoke(null, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
         public static object Call(object o, string name, params object[] args)
         {
             try

@@ -19,8 +19,15 @@ export TENDER_SERVICE_DATA=$BIN/service-data.xml
 cp stubs/TenderService/tender-data.xml "$TENDER_SERVICE_DATA"
 mono stubs/TenderService/bin/Debug/net48/TenderService.exe 8731 "$TENDER_SERVICE_DATA" > "$BIN/service.log" 2>&1 &
 SERVICE=$!
-trap 'kill $SERVICE 2>/dev/null || true' EXIT
-for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null && break; sleep 0.2; done
+# The FTP server the upload tool sends bid files to (Debian's python3-pyftpdlib).
+export FTP_ROOT=$BIN/ftp-root
+rm -rf "$FTP_ROOT"; mkdir -p "$FTP_ROOT"
+bash scripts/ftp-server.sh "$FTP_ROOT" > "$BIN/ftp.log" 2>&1 &
+FTP=$!
+trap 'kill $SERVICE $FTP 2>/dev/null || true' EXIT
+for port in 8731 2121; do
+  for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
+done
 cd "$BIN"
 # Tests run in the runner's own domain (Mono drops socket callbacks in a second domain), so the
 # runner takes the tests' configuration, which is the program's.

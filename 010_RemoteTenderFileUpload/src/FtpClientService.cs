@@ -1,5 +1,4 @@
 using FluentFTP;
-using ICSharpCode.SharpZipLib.Checksums;
 using ICSharpCode.SharpZipLib.Zip;
 using System;
 using System.IO;
@@ -59,6 +58,7 @@ namespace RemoteTenderFileUpload
 
                 Stream uploadDataStream = request.GetRequestStream();
                 FileStream localFile = new FileStream(sourceFile, FileMode.Open, FileAccess.Read);
+                localFile.Seek(offSet, SeekOrigin.Begin); //续传从偏移量处读起
                 long fileSize = localFile.Length;
                 // The copy closes both streams before returning. The request stream has to be
                 // closed before GetResponse, or the server does not finish the transfer.
@@ -108,13 +108,14 @@ namespace RemoteTenderFileUpload
                 while (bytes != 0) //传输方式
                 {
                     destinationStream.Write(buffer, 0, bytes);
+                    int written = bytes;
 
                     bytes = sourceStream.Read(buffer, 0, size);
 
                     allSize -= bytes;
                     // A read of 0 bytes marks the end of the file. The offset is reset to 0, which
                     // tells UploadFile that no resume is needed.
-                    offSet = (bytes == 0) ? 0 : offSet + bytes; //设置偏移量
+                    offSet = (bytes == 0) ? 0 : offSet + written; //设置偏移量
 
                     if (offSet != 0)
                     {

@@ -1,5 +1,6 @@
 // STAND-IN: the tender platform's web service (RemoteFileUpload SOAP). It serves, on 127.0.0.1, the
-// operations the programs call, answering from a data file (tender-data.xml: the latest tool version
+// operations the programs call (TenderTool's contract at /RemoteFileUpload.asmx, the upload tool's
+// at /RemotelyDecrypt.asmx), answering from a data file (tender-data.xml: the latest tool version
 // and its download address, the sections open to each CA certificate with their tender XML) and
 // recording what it is told. Run as `mono TenderService.exe [port] [data file]` (port 8731 by
 // default); the programs' app.config endpoints point at it.
@@ -41,11 +42,20 @@ namespace TenderService
             return host;
         }
 
+        private static ServiceHost OpenUploads(int port, string dataFile)
+        {
+            ServiceHost host = new ServiceHost(new RemotelyDecrypt(dataFile), new Uri("http://127.0.0.1:" + port + "/RemotelyDecrypt.asmx"));
+            host.AddServiceEndpoint(typeof(RemoteTenderFileUpload.RemotelyDecryptService.RemoteFileUploadSoap), new BasicHttpBinding(), "");
+            host.Open();
+            return host;
+        }
+
         public static void Main(string[] args)
         {
             int port = args.Length > 0 ? int.Parse(args[0]) : 8731;
             string dataFile = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tender-data.xml");
             using (ServiceHost host = Open(port, dataFile))
+            using (ServiceHost uploads = OpenUploads(port, dataFile))
             {
                 Console.WriteLine("Tender platform service stand-in on http://127.0.0.1:" + port + "/RemoteFileUpload.asmx");
                 System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
