@@ -68,5 +68,28 @@ namespace Tests
                 Assert.Equal(new[] { "ready", "delsig", "sign", "add:c1", "del:c2", "upload" }, seen);
             }
         }
+
+        [Fact]
+        public void GarrezaWrapperReachesTheControlOnAForm()
+        {
+            using (var form = new Form())
+            {
+                var holder = new Panel { Visible = false };
+                var ax = new AxMeldeVo.AxGARREZAPlugInCtrl();
+                holder.Controls.Add(ax);
+                form.Controls.Add(holder);
+                ActiveXHost.Host.Attach(form);
+                string pdf = TenderToolSession.MakePdf(TenderToolSession.NewDir("garreza"), "doc.pdf", 3, false);
+                Assert.Equal(0, ax.LoadPDF(pdf));
+                string value = "";
+                int length = 0;
+                Assert.Equal(0, ax.GetCurrentDocInfo(1, ref value, ref length));
+                Assert.Equal("3", value);
+                Assert.Equal(1, length);
+                Assert.Equal(0, ax.CloseCurrentDoc());
+                Assert.Equal(2, ax.GetCurrentDocInfo(1, ref value, ref length));
+                Assert.NotEqual(0, ax.LoadPDF(pdf + ".missing"));
+            }
+        }
     }
 }
