@@ -16,11 +16,6 @@ namespace Tests
             return (T)o.GetType().GetField(name, All).GetValue(o);
         }
 
-        public static void Set(object o, string name, object value)
-        {
-            o.GetType().GetField(name, All).SetValue(o, value);
-        }
-
         public static object CallStatic(Type type, string name, params object[] args)
         {
             try
@@ -64,7 +59,7 @@ namespace Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
                 {
                     if (!f.Modal || !f.Visible || f.Tag as string == "answered") continue;
-                    texts.Add(Describe(f)); if (Environment.GetEnvironmentVariable("DIALOG_TRACE") != null) Console.Error.WriteLine("DIALOG " + texts[texts.Count - 1]);
+                    texts.Add(Describe(f));
                     f.Tag = "answered";
                     bool handled;
                     try { handled = answers.Any(a => a(f)); }
@@ -94,36 +89,32 @@ namespace Tests
             return f => { if (!(f is T)) return false; act((T)f); return true; };
         }
 
-        public static Func<Form, bool> On<T>(DialogResult r) where T : Form
-        {
-            return On<T>(f => f.DialogResult = r);
-        }
-
         /// <summary>Picks a file in the next OpenFileDialog: its path typed as the file name, then Open.</summary>
         public static Func<Form, bool> PickFile(string path)
         {
-            return f =>
+            return f => Owner<FileDialog>(f, d =>
             {
-                FieldInfo owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
-                if (owner == null || !(owner.GetValue(f) is FileDialog)) return false;
                 f.Controls.OfType<Control>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = path;
                 f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                return true;
-            };
+            });
         }
 
         /// <summary>Picks a folder in the next FolderBrowserDialog.</summary>
         public static Func<Form, bool> PickFolder(string path)
         {
-            return f => Owner<FolderBrowserDialog>(f, d => typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(d, path));
+            return f => Owner<FolderBrowserDialog>(f, d =>
+            {
+                typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(d, path);
+                f.DialogResult = DialogResult.OK;
+            });
         }
 
-        private static bool Owner<T>(Form f, Action<T> set) where T : CommonDialog
+        /// <summary>Answers f with act when f is the form of a common dialog of type T.</summary>
+        private static bool Owner<T>(Form f, Action<T> act) where T : CommonDialog
         {
             FieldInfo owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
             if (owner == null || !(owner.GetValue(f) is T)) return false;
-            set((T)owner.GetValue(f));
-            f.DialogResult = DialogResult.OK;
+            act((T)owner.GetValue(f));
             return true;
         }
 

@@ -2,13 +2,14 @@
 // ActiveX controls (see shared MONO-NOTES), so this does the host's part: for each AxHost wrapper on
 // an open form it creates the stand-in control whose COM class GUID is the wrapper's CLSID, hands it
 // to the wrapper (what GetOcx returns, then the wrapper's AttachInterfaces) and keeps the control
-// windowless. Events are not advised: Mono has no AxHost.ConnectionPointCookie. Run as `mono ActiveXHost.exe Program.exe [args]`: it runs the program's own
-// Main in a domain configured like the program's (its folder, its .exe.config).
+// windowless. Events are not advised: Mono has no AxHost.ConnectionPointCookie. Run as
+// `mono ActiveXHost.exe Program.exe [args]`: it runs the program's own Main in a domain configured
+// like the program's (its folder, its .exe.config).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace ActiveXHost
@@ -19,7 +20,8 @@ namespace ActiveXHost
 
         private static readonly Dictionary<Guid, Type> controls = new Dictionary<Guid, Type>();
 
-        private static readonly HashSet<AxHost> attached = new HashSet<AxHost>();
+        /// <summary>The wrappers already given their control; held weakly, so closed forms can go.</summary>
+        private static readonly ConditionalWeakTable<AxHost, object> attached = new ConditionalWeakTable<AxHost, object>();
 
         static Host()
         {
@@ -77,7 +79,8 @@ namespace ActiveXHost
             foreach (Control c in root.Controls)
             {
                 AxHost ax = c as AxHost;
-                if (ax != null && !attached.Contains(ax))
+                object done;
+                if (ax != null && !attached.TryGetValue(ax, out done))
                 {
                     AttachOne(ax);
                 }
@@ -100,7 +103,7 @@ namespace ActiveXHost
             // The wrapper keeps the control it took in AttachInterfaces; AxHost itself must not, as
             // its Dispose releases it as a COM object, which the managed stand-in is not.
             instance.SetValue(ax, null);
-            attached.Add(ax);
+            attached.Add(ax, null);
         }
 
         /// <summary>Runs the program's entry point inside its own application domain.</summary>

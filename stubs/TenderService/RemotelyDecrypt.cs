@@ -26,29 +26,24 @@ namespace TenderService
             return new VerifyUploadedFile2Response("OK " + request.fileName + " " + request.hash);
         }
 
-        private static Exception NotOffered(string operation)
-        {
-            return new FaultException(operation + " is not offered by the service stand-in");
-        }
+        public GetLastVersionNoResponse GetLastVersionNo(GetLastVersionNoRequest request) { throw TenderPlatform.NotOffered("GetLastVersionNo"); }
 
-        public GetLastVersionNoResponse GetLastVersionNo(GetLastVersionNoRequest request) { throw NotOffered("GetLastVersionNo"); }
+        public IsPrjNoExistResponse IsPrjNoExist(IsPrjNoExistRequest request) { throw TenderPlatform.NotOffered("IsPrjNoExist"); }
 
-        public IsPrjNoExistResponse IsPrjNoExist(IsPrjNoExistRequest request) { throw NotOffered("IsPrjNoExist"); }
+        public GetTbFileUploadSectResponse GetTbFileUploadSect(GetTbFileUploadSectRequest request) { throw TenderPlatform.NotOffered("GetTbFileUploadSect"); }
 
-        public GetTbFileUploadSectResponse GetTbFileUploadSect(GetTbFileUploadSectRequest request) { throw NotOffered("GetTbFileUploadSect"); }
+        public GetKbSectResponse GetKbSect(GetKbSectRequest request) { throw TenderPlatform.NotOffered("GetKbSect"); }
 
-        public GetKbSectResponse GetKbSect(GetKbSectRequest request) { throw NotOffered("GetKbSect"); }
+        public VerifyUploadedFileResponse VerifyUploadedFile(VerifyUploadedFileRequest request) { throw TenderPlatform.NotOffered("VerifyUploadedFile"); }
 
-        public VerifyUploadedFileResponse VerifyUploadedFile(VerifyUploadedFileRequest request) { throw NotOffered("VerifyUploadedFile"); }
+        public GetEnvelopeResponse GetEnvelope(GetEnvelopeRequest request) { throw TenderPlatform.NotOffered("GetEnvelope"); }
 
-        public GetEnvelopeResponse GetEnvelope(GetEnvelopeRequest request) { throw NotOffered("GetEnvelope"); }
+        public SetTbFileInfoStatusResponse SetTbFileInfoStatus(SetTbFileInfoStatusRequest request) { throw TenderPlatform.NotOffered("SetTbFileInfoStatus"); }
 
-        public SetTbFileInfoStatusResponse SetTbFileInfoStatus(SetTbFileInfoStatusRequest request) { throw NotOffered("SetTbFileInfoStatus"); }
+        public GetParamtersResponse GetParamters(GetParamtersRequest request) { throw TenderPlatform.NotOffered("GetParamters"); }
 
-        public GetParamtersResponse GetParamters(GetParamtersRequest request) { throw NotOffered("GetParamters"); }
+        public string DecryptTbFile2(string sectId, string customerId, string s, string flag, string c) { throw TenderPlatform.NotOffered("DecryptTbFile2"); }
 
-        public string DecryptTbFile2(string sectId, string customerId, string s, string flag, string c) { throw NotOffered("DecryptTbFile2"); }
-
-        public string DecryptTbFile(string id, string s, string flag, string c) { throw NotOffered("DecryptTbFile"); }
+        public string DecryptTbFile(string id, string s, string flag, string c) { throw TenderPlatform.NotOffered("DecryptTbFile"); }
     }
 }

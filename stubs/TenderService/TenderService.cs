@@ -34,18 +34,10 @@ namespace TenderService
             }
         }
 
-        private static ServiceHost Open(int port, string dataFile)
+        private static ServiceHost Open(object service, Type contract, int port, string path)
         {
-            ServiceHost host = new ServiceHost(new TenderPlatform(dataFile), new Uri("http://127.0.0.1:" + port + "/"));
-            host.AddServiceEndpoint(typeof(RemoteFileUploadSoap), new BasicHttpBinding { MaxReceivedMessageSize = 64 << 20 }, "RemoteFileUpload.asmx");
-            host.Open();
-            return host;
-        }
-
-        private static ServiceHost OpenUploads(int port, string dataFile)
-        {
-            ServiceHost host = new ServiceHost(new RemotelyDecrypt(dataFile), new Uri("http://127.0.0.1:" + port + "/RemotelyDecrypt.asmx"));
-            host.AddServiceEndpoint(typeof(RemoteTenderFileUpload.RemotelyDecryptService.RemoteFileUploadSoap), new BasicHttpBinding(), "");
+            ServiceHost host = new ServiceHost(service, new Uri("http://127.0.0.1:" + port + "/" + path));
+            host.AddServiceEndpoint(contract, new BasicHttpBinding { MaxReceivedMessageSize = 64 << 20 }, "");
             host.Open();
             return host;
         }
@@ -54,8 +46,8 @@ namespace TenderService
         {
             int port = args.Length > 0 ? int.Parse(args[0]) : 8731;
             string dataFile = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tender-data.xml");
-            using (ServiceHost host = Open(port, dataFile))
-            using (ServiceHost uploads = OpenUploads(port, dataFile))
+            using (ServiceHost host = Open(new TenderPlatform(dataFile), typeof(RemoteFileUploadSoap), port, "RemoteFileUpload.asmx"))
+            using (ServiceHost uploads = Open(new RemotelyDecrypt(dataFile), typeof(RemoteTenderFileUpload.RemotelyDecryptService.RemoteFileUploadSoap), port, "RemotelyDecrypt.asmx"))
             {
                 Console.WriteLine("Tender platform service stand-in on http://127.0.0.1:" + port + "/RemoteFileUpload.asmx");
                 System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
@@ -97,7 +89,7 @@ namespace TenderService
             return new GetSectZbFileResponse(table);
         }
 
-        private static Exception NotOffered(string operation)
+        internal static Exception NotOffered(string operation)
         {
             return new FaultException(operation + " is not offered by the service stand-in");
         }
