@@ -18,6 +18,8 @@ mkdir -p "$ROOT/out/path" "$BIN/SwbSoft"
 for name in Explorer.exe xdg-open; do cp stubs/outside-programs/record "$ROOT/out/path/$name"; done
 cp stubs/outside-programs/record "$BIN/SwbSoft/SwbTool.exe"
 cp stubs/outside-programs/record "$BIN/RemotelyTBFileDecrypt.exe"
+# The host runs from TenderTool's folder, so that the program's StartupPath is its own folder.
+cp -ru stubs/ActiveXHost/bin/Debug/net48/. "$BIN/"
 export PATH=$ROOT/out/path:$PATH
 
 pids=()
@@ -36,8 +38,8 @@ if ! (echo > /dev/tcp/127.0.0.1/2121) 2>/dev/null; then
 fi
 
 case "$what" in
-  tendertool) cmd=(mono stubs/ActiveXHost/bin/Debug/net48/ActiveXHost.exe "$BIN/TenderTool.exe") ;;
+  tendertool) cmd=(mono "$BIN/ActiveXHost.exe" "$BIN/TenderTool.exe") ;;
   upload) cmd=(mono "$BIN/RemoteTenderFileUpload.exe") ;;
   *) echo "usage: ./start.sh tendertool|upload" >&2; exit 2 ;;
 esac
-if [ -z "$DISPLAY" ]; then xvfb-run -a -s "-screen 0 1280x900x24" "${cmd[@]}"; else "${cmd[@]}"; fi
+if [ -z "$DISPLAY" ]; then xvfb-run -a -s "-screen 0 1600x1000x24" "${cmd[@]}"; else "${cmd[@]}"; fi

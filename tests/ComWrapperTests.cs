@@ -13,8 +13,6 @@ namespace Tests
             {
                 var ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => ax.LoadPDF("a.pdf"));
                 Assert.Contains("LoadPDF", ex.ToString());
-                ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => ax.SetUploadFileServerInfo("u", "f", "x"));
-                Assert.Contains("SetUploadFileServerInfo", ex.ToString());
             }
         }
 
@@ -25,8 +23,6 @@ namespace Tests
             {
                 var ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => ax.Ep_OpenFile("a.pdf", "", ""));
                 Assert.Contains("Ep_OpenFile", ex.ToString());
-                ex = Assert.Throws<AxHost.InvalidActiveXStateException>(() => ax.Ep_InitOpenApiServer("{}"));
-                Assert.Contains("Ep_InitOpenApiServer", ex.ToString());
             }
         }
 

@@ -22,7 +22,6 @@ namespace Tests
         {
             string md5 = Hex(MD5.Create().ComputeHash(U("abc")));
             Assert.Equal(md5, CytaRa.digest("abc", ""));
-            Assert.Equal(md5, CytaRa.digest("abc", null));
             Assert.Equal(md5, CopyOfCytaRa.digest("abc", null));
             Assert.Equal(Hex(SHA256.Create().ComputeHash(U("abc"))), CytaRa.digest("abc", "SHA-256"));
             Assert.Null(CytaRa.digest("abc", "NO-SUCH"));

@@ -44,6 +44,56 @@ namespace Tests
         }
 
         [Fact]
+        public void T2_ImportTenderFileBehindTheCaComponent()
+        {
+            using (var s = TenderToolSession.Start())
+            {
+                var texts = s.Click("btnOpenTenderParameters_Click", Dialogs.On<ReadZbFile>(f => Priv.Call(f, "button1_Click", null, EventArgs.Empty)));
+                Assert.Contains(texts, t => t.Contains("CA互认组件初始化失败"));
+                Assert.Equal("", TenderToolClass.Global.pTenderXML);
+                Assert.False(s.Control<TabControl>("tabs").Visible);
+
+                s.ImportTender();
+                Assert.Equal("2001", TenderToolClass.Global.pSectId);
+                Assert.Equal("P2026-001", s.Control<TextBox>("ProjectID").Text);
+                Assert.Equal("城东道路改造工程", s.Control<TextBox>("ProjectName").Text);
+                Assert.Equal("某某建设有限公司", s.Control<TextBox>("txtCompanyName").Text);
+                Assert.True(s.Control<TabControl>("tabs").Visible);
+                Assert.StartsWith(Path.Combine(Application.StartupPath, "SubmitData"), s.SavePath.Replace('\\', '/'));
+            }
+        }
+
+        [Fact]
+        public void T14_OtherButtonsReachTheUploadToolTheManualAndTheGuaranteeUrl()
+        {
+            using (var s = TenderToolSession.Start())
+            {
+                s.Click("btnTran_Click");
+                string upload = Path.Combine(Application.StartupPath, "RemoteTenderFileUpload.exe");
+                System.Diagnostics.Process started = null;
+                for (int i = 0; i < 50 && started == null; i++, System.Threading.Thread.Sleep(100))
+                    started = System.Diagnostics.Process.GetProcesses().FirstOrDefault(p => CommandLine(p.Id).Contains(upload));
+                Assert.NotNull(started);
+                started.Kill();
+
+                s.Click("btnHelp_Click");
+                Assert.True(TenderToolSession.OutsideProgramRecorded(l => l.EndsWith("xdg-open " + Path.Combine(Application.StartupPath, "投标人电子投标文件制作工具使用手册.doc"), StringComparison.Ordinal)));
+
+                Assert.Contains(s.Click("btnBaohan_Click"), t => t.Contains("请输入单位名称和项目名称"));
+                s.ImportTender();
+                s.Click("btnBaohan_Click");
+                string url = "http://localhost:8732/baohan/apply?PrjNo=P2026-001&SectNo=01&CustomerName=某某建设有限公司&Time=" + DateTime.Now.ToString("yyyyMMdd") + "&Sign=";
+                Assert.True(TenderToolSession.OutsideProgramRecorded(l => System.Text.RegularExpressions.Regex.IsMatch(l, "xdg-open " + System.Text.RegularExpressions.Regex.Escape(url) + "[0-9a-f]{32}&insurers=PAIC$")));
+            }
+        }
+
+        private static string CommandLine(int pid)
+        {
+            try { return File.ReadAllText("/proc/" + pid + "/cmdline").Replace('\\', '/'); }
+            catch (IOException) { return ""; }
+        }
+
+        [Fact]
         public void T4_LoadPdfIntoDocumentTab()
         {
             using (var s = TenderToolSession.Start())
@@ -109,19 +159,22 @@ namespace Tests
         [Fact]
         public void T6_SwitchTabsOpensTheTabsPdfAndShowsScoreItems()
         {
-            using (var s = TenderToolSession.Prepared())
+            using (var s = TenderToolSession.Start())
             {
-                s.SelectDocumentTab("tabTechnologyPublic");
-                Assert.Equal(s.SavePath + "TechnologyPublic.pdf", s.Pdf.Ep_GetCurrentFilePath());
+                s.ImportTender();
+                string dir = TenderToolSession.NewDir("t6");
+                s.LoadPdf("tabQualification", TenderToolSession.MakePdf(dir, "资格.pdf", 2, true));
                 var grid = s.Control<DataGridView>("dgScoreItem");
-                Assert.Same(s.Control<BindingSource>("bindS_ScoreItem"), grid.DataSource);
-                Assert.Equal(2, grid.Rows.Count);
+                Assert.Same(s.Control<BindingSource>("bindSQualItem"), grid.DataSource);
+                Assert.Equal("资质证书", grid.Rows[1].Cells[2].Value);
                 Priv.Call(s.Form, "dgScoreItem_CellDoubleClick", grid, new DataGridViewCellEventArgs(4, 1));
                 Assert.Equal(2, s.Pdf.Ep_GetCurrentPageNo());
 
+                s.LoadPdf("tabTechnologyPublic", TenderToolSession.MakePdf(dir, "明标.pdf", 2, true));
+                Assert.Same(s.Control<BindingSource>("bindS_ScoreItem"), grid.DataSource);
+                Assert.Equal("进度计划", grid.Rows[1].Cells[2].Value);
                 s.SelectDocumentTab("tabQualification");
                 Assert.Equal(s.SavePath + "Qualification.pdf", s.Pdf.Ep_GetCurrentFilePath());
-                Assert.Same(s.Control<BindingSource>("bindSQualItem"), grid.DataSource);
                 s.SelectDocumentTab("tabBusinessStandard");
                 Assert.False(s.Control<Panel>("panelRight").Visible);
             }

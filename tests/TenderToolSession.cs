@@ -58,6 +58,7 @@ namespace Tests
         {
             return Click("btnOpenTenderParameters_Click", Dialogs.On<ReadZbFile>(f =>
             {
+                Priv.Get<Label>(f, "lblCompanyName").Text = Ca.Split('#')[1];  // as read from the certificate
                 Priv.Call(f, "ShowFileUploadSect", Ca);
                 Priv.Get<DataGridView>(f, "grdTbItem").Rows[0].Selected = true;
                 Priv.Call(f, "btnOk_Click", null, EventArgs.Empty);

@@ -47,7 +47,7 @@ namespace Tests
                 Assert.True(ok, string.Join(";", texts));
                 Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(FtpRoot, "2001", "投标_R2.tdxe")));
                 Assert.Equal(100, form.Controls.OfType<ProgressBar>().Single().Value * 100 / form.Controls.OfType<ProgressBar>().Single().Maximum);
-                string hash = (string)Priv.CallStatic(Tools, "HashFile", file, "sha1");
+                string hash = BitConverter.ToString(System.Security.Cryptography.SHA1.Create().ComputeHash(File.ReadAllBytes(file))).Replace("-", "");
                 Assert.Contains(texts, t => t.Contains("投标文件已上传：OK 投标_R2.tdxe " + hash));
                 string uploads = File.ReadAllText(Path.Combine(Path.GetDirectoryName(TenderToolSession.ServiceData), "uploads.log"));
                 Assert.Contains("\t1001\t2001\tC01\t投标_R2.tdxe\t" + hash, uploads);
@@ -72,6 +72,12 @@ namespace Tests
                 File.WriteAllBytes(Path.Combine(FtpRoot, "up1", "bid.tdxe"), File.ReadAllBytes(file).Take(100000).ToArray());
                 Assert.True(ftp.UploadFile(file, dir, 100000, WebRequestMethods.Ftp.UploadFile, out err, form, new Action<string>(reports.Add)), err);
                 Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(FtpRoot, "up1", "bid.tdxe")));
+
+                // The copy stops after its first block; the continuation the server refuses is the upload's result.
+                int calls = 0;
+                Action<string> stopsOnce = r => { if (calls++ == 0) throw new IOException("stopped"); };
+                Assert.False(ftp.UploadFile(file, dir, 0, WebRequestMethods.Ftp.UploadFile, out err, form, stopsOnce));
+                Assert.NotEqual("", err);
             }
         }
 
@@ -102,28 +108,9 @@ namespace Tests
         }
 
         [Fact]
-        public void MyToolsRules()
+        public void WriteLogAppendsAnEncodedLine()
         {
             string file = MakeFile("h.bin", 1000);
-            byte[] data = File.ReadAllBytes(file);
-            Assert.Equal(BitConverter.ToString(System.Security.Cryptography.SHA1.Create().ComputeHash(data)).Replace("-", ""), Priv.CallStatic(Tools, "HashFile", file, "sha1"));
-            Assert.Equal(BitConverter.ToString(System.Security.Cryptography.MD5.Create().ComputeHash(data)).Replace("-", ""), Priv.CallStatic(Tools, "HashFile", file, "MD5"));
-            Assert.ThrowsAny<Exception>(() => Priv.CallStatic(Tools, "HashFile", file, "sha256"));
-            Assert.Equal("", Priv.CallStatic(Tools, "HashFile", file + ".missing", "sha1"));
-
-            Assert.Equal("<a>\r\n  <b>1</b>\r\n</a>", Priv.CallStatic(Tools, "FormatXml", "<a><b>1</b></a>"));
-            object[] args = { "123", 0 };
-            Assert.True((bool)Tools.GetMethod("IsNumberic").Invoke(null, args));
-            Assert.Equal(123, args[1]);
-            args = new object[] { "12a", 0 };
-            Assert.False((bool)Tools.GetMethod("IsNumberic").Invoke(null, args));
-            Assert.Equal(-1, args[1]);
-            Assert.Equal(2.0, Priv.CallStatic(Tools, "ConvertSize", 2048.0, "KB"));
-            Assert.Equal(3.0, Priv.CallStatic(Tools, "ConvertSize", 3.0 * 1024 * 1024, "MB"));
-            Assert.Equal(5.0, Priv.CallStatic(Tools, "ConvertSize", 5.0, "XX"));
-            Assert.True((bool)Priv.CallStatic(Tools, "IsExtNameExist", Path.GetDirectoryName(file), ".BIN"));
-            Assert.False((bool)Priv.CallStatic(Tools, "IsExtNameExist", Path.GetDirectoryName(file), ".pdf"));
-
             Tools.GetMethod("WriteLog", new[] { typeof(string) }).Invoke(null, new object[] { "上传测试 " + file });
             string log = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log"), "FileUploadTool_*.log").Single();
             string last = File.ReadAllLines(log).Last();

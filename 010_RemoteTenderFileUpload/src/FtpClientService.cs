@@ -70,8 +70,8 @@ namespace RemoteTenderFileUpload
                 if (offSet != 0)
                 {
                     // A non-zero offset means the copy stopped before the end of the file. The
-                    // rest is sent with AppendFile, starting at that offset.
-                    UploadFile(sourceFile, destinationPath, offSet, WebRequestMethods.Ftp.AppendFile, out errMsg,
+                    // rest is sent with AppendFile, starting at that offset; its result is the upload's.
+                    return UploadFile(sourceFile, destinationPath, offSet, WebRequestMethods.Ftp.AppendFile, out errMsg,
                         form, updateProgress); //使用续传 
                 }
             }

@@ -79,6 +79,7 @@ namespace RemoteTenderFileUpload
                 MyTools.ShowMessage("请选择投标文件并填写标段ID");
                 return false;
             }
+            progress.Value = 0;
             try
             {
                 FtpClientService ftp = new FtpClientService();

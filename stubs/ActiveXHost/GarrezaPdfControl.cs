@@ -43,59 +43,32 @@ namespace ActiveXHost
             return 0;
         }
 
-        public int SetHideKeywords(string hideKeywords)
-        {
-            throw new NotSupportedException("SetHideKeywords is not offered by the PDF control stand-in");
-        }
+        public int SetHideKeywords(string hideKeywords) { throw ZjggzyPdfControl.NotOffered("SetHideKeywords"); }
 
-        public int SignPDF(int lContext, ref string signRes)
-        {
-            throw new NotSupportedException("SignPDF is not offered by the PDF control stand-in");
-        }
+        public int SignPDF(int lContext, ref string signRes) { throw ZjggzyPdfControl.NotOffered("SignPDF"); }
 
-        public int ControlPDF(int ctrlID)
-        {
-            throw new NotSupportedException("ControlPDF is not offered by the PDF control stand-in");
-        }
+        public int ControlPDF(int ctrlID) { throw ZjggzyPdfControl.NotOffered("ControlPDF"); }
 
-        public int GotoPage(short pageNum)
-        {
-            throw new NotSupportedException("GotoPage is not offered by the PDF control stand-in");
-        }
+        public int GotoPage(short pageNum) { throw ZjggzyPdfControl.NotOffered("GotoPage"); }
 
-        public int GotoText(string bstrText, int lFlag)
-        {
-            throw new NotSupportedException("GotoText is not offered by the PDF control stand-in");
-        }
+        public int GotoText(string bstrText, int lFlag) { throw ZjggzyPdfControl.NotOffered("GotoText"); }
 
-        public int SetDocViewZoom(float lZoom)
-        {
-            throw new NotSupportedException("SetDocViewZoom is not offered by the PDF control stand-in");
-        }
+        public int SetDocViewZoom(float lZoom) { throw ZjggzyPdfControl.NotOffered("SetDocViewZoom"); }
 
-        public int GotoBookmark(string bookmarkName)
-        {
-            throw new NotSupportedException("GotoBookmark is not offered by the PDF control stand-in");
-        }
+        public int GotoBookmark(string bookmarkName) { throw ZjggzyPdfControl.NotOffered("GotoBookmark"); }
 
-        public int DisplayBookmark(int lFlag)
-        {
-            throw new NotSupportedException("DisplayBookmark is not offered by the PDF control stand-in");
-        }
+        public int DisplayBookmark(int lFlag) { throw ZjggzyPdfControl.NotOffered("DisplayBookmark"); }
 
-        public int PrintFile(int lFlag)
-        {
-            throw new NotSupportedException("PrintFile is not offered by the PDF control stand-in");
-        }
+        public int PrintFile(int lFlag) { throw ZjggzyPdfControl.NotOffered("PrintFile"); }
 
-        /// <summary>infoID 0: file path, 1: page count, 2: title, 3: author, 4: producer.</summary>
+        /// <summary>infoID 0: file path, 1: page count, 2: title, 3: author.</summary>
         public int GetCurrentDocInfo(int infoID, ref string pDocInfo, ref int plDocInfoLen)
         {
             if (filePath == null)
             {
                 return 2;
             }
-            string key = infoID == 2 ? "Title" : infoID == 3 ? "Author" : infoID == 4 ? "Producer" : null;
+            string key = infoID == 2 ? "Title" : infoID == 3 ? "Author" : null;
             string value;
             if (infoID == 0)
             {
@@ -117,50 +90,23 @@ namespace ActiveXHost
             return 0;
         }
 
-        public int InitSign(ref int plContext)
-        {
-            throw new NotSupportedException("InitSign is not offered by the PDF control stand-in");
-        }
+        public int InitSign(ref int plContext) { throw ZjggzyPdfControl.NotOffered("InitSign"); }
 
-        public int SetSignType(int lContext, int signType, int uersType)
-        {
-            throw new NotSupportedException("SetSignType is not offered by the PDF control stand-in");
-        }
+        public int SetSignType(int lContext, int signType, int uersType) { throw ZjggzyPdfControl.NotOffered("SetSignType"); }
 
-        public int SetSignPos(int lContext, string pageInfo, short posX, short posY)
-        {
-            throw new NotSupportedException("SetSignPos is not offered by the PDF control stand-in");
-        }
+        public int SetSignPos(int lContext, string pageInfo, short posX, short posY) { throw ZjggzyPdfControl.NotOffered("SetSignPos"); }
 
-        public int SetApproveInfo(int lContext, int approveType, string approveText, short approveFSize, short approveFType, int approveWidth, int approveHeight)
-        {
-            throw new NotSupportedException("SetApproveInfo is not offered by the PDF control stand-in");
-        }
+        public int SetApproveInfo(int lContext, int approveType, string approveText, short approveFSize, short approveFType, int approveWidth, int approveHeight) { throw ZjggzyPdfControl.NotOffered("SetApproveInfo"); }
 
-        public int SetSignAccount(int lContext, int accountType, string username, string password)
-        {
-            throw new NotSupportedException("SetSignAccount is not offered by the PDF control stand-in");
-        }
+        public int SetSignAccount(int lContext, int accountType, string username, string password) { throw ZjggzyPdfControl.NotOffered("SetSignAccount"); }
 
-        public int AddedSignParam(int lContext, int paramID, string param)
-        {
-            throw new NotSupportedException("AddedSignParam is not offered by the PDF control stand-in");
-        }
+        public int AddedSignParam(int lContext, int paramID, string param) { throw ZjggzyPdfControl.NotOffered("AddedSignParam"); }
 
-        public int VerifyPDF(int pageNum, int sealType)
-        {
-            throw new NotSupportedException("VerifyPDF is not offered by the PDF control stand-in");
-        }
+        public int VerifyPDF(int pageNum, int sealType) { throw ZjggzyPdfControl.NotOffered("VerifyPDF"); }
 
-        public int SetProjectInfo(string projectID, string projectPsw)
-        {
-            throw new NotSupportedException("SetProjectInfo is not offered by the PDF control stand-in");
-        }
+        public int SetProjectInfo(string projectID, string projectPsw) { throw ZjggzyPdfControl.NotOffered("SetProjectInfo"); }
 
-        public int ResizePlugin(int left, int top, int right, int bottom)
-        {
-            throw new NotSupportedException("ResizePlugin is not offered by the PDF control stand-in");
-        }
+        public int ResizePlugin(int left, int top, int right, int bottom) { throw ZjggzyPdfControl.NotOffered("ResizePlugin"); }
 
         public string GetErrorMsg(int errorCode)
         {
@@ -174,64 +120,28 @@ namespace ActiveXHost
             }
         }
 
-        public int SetAsynchronous(int funcID, int isAsyn)
-        {
-            throw new NotSupportedException("SetAsynchronous is not offered by the PDF control stand-in");
-        }
+        public int SetAsynchronous(int funcID, int isAsyn) { throw ZjggzyPdfControl.NotOffered("SetAsynchronous"); }
 
-        public int SetSignImgVisiable(int lTpye, int lFlag)
-        {
-            throw new NotSupportedException("SetSignImgVisiable is not offered by the PDF control stand-in");
-        }
+        public int SetSignImgVisiable(int lTpye, int lFlag) { throw ZjggzyPdfControl.NotOffered("SetSignImgVisiable"); }
 
-        public int DisplayToolBar(int lDisplayFlag, int buttonID)
-        {
-            throw new NotSupportedException("DisplayToolBar is not offered by the PDF control stand-in");
-        }
+        public int DisplayToolBar(int lDisplayFlag, int buttonID) { throw ZjggzyPdfControl.NotOffered("DisplayToolBar"); }
 
-        public int UploadFileToServer(string serverUrl, string filePath, string fileForm, string extraParam)
-        {
-            throw new NotSupportedException("UploadFileToServer is not offered by the PDF control stand-in");
-        }
+        public int UploadFileToServer(string serverUrl, string filePath, string fileForm, string extraParam) { throw ZjggzyPdfControl.NotOffered("UploadFileToServer"); }
 
-        public int ConvertToPDF(string srcFilePath, string despFilePath)
-        {
-            throw new NotSupportedException("ConvertToPDF is not offered by the PDF control stand-in");
-        }
+        public int ConvertToPDF(string srcFilePath, string despFilePath) { throw ZjggzyPdfControl.NotOffered("ConvertToPDF"); }
 
-        public int SetScrollFlag(short flag)
-        {
-            throw new NotSupportedException("SetScrollFlag is not offered by the PDF control stand-in");
-        }
+        public int SetScrollFlag(short flag) { throw ZjggzyPdfControl.NotOffered("SetScrollFlag"); }
 
-        public int ShowPlugIn(int hwndParent)
-        {
-            throw new NotSupportedException("ShowPlugIn is not offered by the PDF control stand-in");
-        }
+        public int ShowPlugIn(int hwndParent) { throw ZjggzyPdfControl.NotOffered("ShowPlugIn"); }
 
-        public int AddQRCode(int nPageIndex, string bstrQRCodeContent, short nXPos, short nYPos, float alpha, float fZoom, short rotate)
-        {
-            throw new NotSupportedException("AddQRCode is not offered by the PDF control stand-in");
-        }
+        public int AddQRCode(int nPageIndex, string bstrQRCodeContent, short nXPos, short nYPos, float alpha, float fZoom, short rotate) { throw ZjggzyPdfControl.NotOffered("AddQRCode"); }
 
-        public int DecodeDocument(string sourceFile, string despFile, int lFlag)
-        {
-            throw new NotSupportedException("DecodeDocument is not offered by the PDF control stand-in");
-        }
+        public int DecodeDocument(string sourceFile, string despFile, int lFlag) { throw ZjggzyPdfControl.NotOffered("DecodeDocument"); }
 
-        public string GetApproveInfo()
-        {
-            throw new NotSupportedException("GetApproveInfo is not offered by the PDF control stand-in");
-        }
+        public string GetApproveInfo() { throw ZjggzyPdfControl.NotOffered("GetApproveInfo"); }
 
-        public int SetApprovePostfix(string approveText)
-        {
-            throw new NotSupportedException("SetApprovePostfix is not offered by the PDF control stand-in");
-        }
+        public int SetApprovePostfix(string approveText) { throw ZjggzyPdfControl.NotOffered("SetApprovePostfix"); }
 
-        public int SetUploadFileServerInfo(string serverUrl, string fileForm, string extraParam)
-        {
-            throw new NotSupportedException("SetUploadFileServerInfo is not offered by the PDF control stand-in");
-        }
+        public int SetUploadFileServerInfo(string serverUrl, string fileForm, string extraParam) { throw ZjggzyPdfControl.NotOffered("SetUploadFileServerInfo"); }
     }
 }

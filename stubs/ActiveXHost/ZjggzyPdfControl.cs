@@ -34,6 +34,12 @@ namespace ActiveXHost
             }
         }
 
+        /// <summary>What a member that no job calls does: fails plainly, naming itself.</summary>
+        internal static Exception NotOffered(string member)
+        {
+            return new NotSupportedException(member + " is not offered by the PDF control stand-in");
+        }
+
         public void Ep_CloseFile()
         {
             filePath = null;
@@ -57,10 +63,7 @@ namespace ActiveXHost
             return filePath ?? "";
         }
 
-        public string Ep_GetVersion()
-        {
-            throw new NotSupportedException("Ep_GetVersion is not offered by the PDF control stand-in");
-        }
+        public string Ep_GetVersion() { throw NotOffered("Ep_GetVersion"); }
 
         public int Ep_GetPageCount()
         {
@@ -93,25 +96,13 @@ namespace ActiveXHost
             return 0;
         }
 
-        public void Ep_GoToNextPage()
-        {
-            throw new NotSupportedException("Ep_GoToNextPage is not offered by the PDF control stand-in");
-        }
+        public void Ep_GoToNextPage() { throw NotOffered("Ep_GoToNextPage"); }
 
-        public void Ep_GoToPrevPage()
-        {
-            throw new NotSupportedException("Ep_GoToPrevPage is not offered by the PDF control stand-in");
-        }
+        public void Ep_GoToPrevPage() { throw NotOffered("Ep_GoToPrevPage"); }
 
-        public void Ep_GoToFirstPage()
-        {
-            throw new NotSupportedException("Ep_GoToFirstPage is not offered by the PDF control stand-in");
-        }
+        public void Ep_GoToFirstPage() { throw NotOffered("Ep_GoToFirstPage"); }
 
-        public void Ep_GoToLastPage()
-        {
-            throw new NotSupportedException("Ep_GoToLastPage is not offered by the PDF control stand-in");
-        }
+        public void Ep_GoToLastPage() { throw NotOffered("Ep_GoToLastPage"); }
 
         /// <summary>The signatures present in the open file.</summary>
         public short Ep_GetSignatureCount()
@@ -119,55 +110,28 @@ namespace ActiveXHost
             return (short)signatureCount;
         }
 
-        public string Ep_GetSignatureData()
-        {
-            throw new NotSupportedException("Ep_GetSignatureData is not offered by the PDF control stand-in");
-        }
+        public string Ep_GetSignatureData() { throw NotOffered("Ep_GetSignatureData"); }
 
-        public string Ep_GetSignatureInfo()
-        {
-            throw new NotSupportedException("Ep_GetSignatureInfo is not offered by the PDF control stand-in");
-        }
+        public string Ep_GetSignatureInfo() { throw NotOffered("Ep_GetSignatureInfo"); }
 
-        public void Ep_AfterDelSignature()
-        {
-            throw new NotSupportedException("Ep_AfterDelSignature is not offered by the PDF control stand-in");
-        }
+        public void Ep_AfterDelSignature() { throw NotOffered("Ep_AfterDelSignature"); }
 
-        public void Ep_AfterSignPDF()
-        {
-            throw new NotSupportedException("Ep_AfterSignPDF is not offered by the PDF control stand-in");
-        }
+        public void Ep_AfterSignPDF() { throw NotOffered("Ep_AfterSignPDF"); }
 
-        public void Ep_EnableDeleteSign(int bEnable)
-        {
-            throw new NotSupportedException("Ep_EnableDeleteSign is not offered by the PDF control stand-in");
-        }
+        public void Ep_EnableDeleteSign(int bEnable) { throw NotOffered("Ep_EnableDeleteSign"); }
 
-        public string Ep_GetComment()
-        {
-            throw new NotSupportedException("Ep_GetComment is not offered by the PDF control stand-in");
-        }
+        public string Ep_GetComment() { throw NotOffered("Ep_GetComment"); }
 
-        public short Ep_SaveComment()
-        {
-            throw new NotSupportedException("Ep_SaveComment is not offered by the PDF control stand-in");
-        }
+        public short Ep_SaveComment() { throw NotOffered("Ep_SaveComment"); }
 
-        public void Ep_SetMode(short ControlMode)
-        {
-            throw new NotSupportedException("Ep_SetMode is not offered by the PDF control stand-in");
-        }
+        public void Ep_SetMode(short ControlMode) { throw NotOffered("Ep_SetMode"); }
 
         public void Ep_ShowToolBarButton(short nIndex, int bShow)
         {
             ToolBarButtons[nIndex] = bShow != 0;
         }
 
-        public string EP_GetMegSignatureData()
-        {
-            throw new NotSupportedException("EP_GetMegSignatureData is not offered by the PDF control stand-in");
-        }
+        public string EP_GetMegSignatureData() { throw NotOffered("EP_GetMegSignatureData"); }
 
         public int EP_DisplayToolBar(int lDisplayFlag, int buttonID)
         {
@@ -175,20 +139,11 @@ namespace ActiveXHost
             return 0;
         }
 
-        public string EP_GetPDFSignInfo()
-        {
-            throw new NotSupportedException("EP_GetPDFSignInfo is not offered by the PDF control stand-in");
-        }
+        public string EP_GetPDFSignInfo() { throw NotOffered("EP_GetPDFSignInfo"); }
 
-        public int EP_SetSignImgVisiable(int lType, int lFlag)
-        {
-            throw new NotSupportedException("EP_SetSignImgVisiable is not offered by the PDF control stand-in");
-        }
+        public int EP_SetSignImgVisiable(int lType, int lFlag) { throw NotOffered("EP_SetSignImgVisiable"); }
 
-        public string EP_GetErrorMsg(int errorCode)
-        {
-            throw new NotSupportedException("EP_GetErrorMsg is not offered by the PDF control stand-in");
-        }
+        public string EP_GetErrorMsg(int errorCode) { throw NotOffered("EP_GetErrorMsg"); }
 
         public int Ep_OpenFile(string FilePath, string Password, string DestPath)
         {
@@ -209,184 +164,76 @@ namespace ActiveXHost
             return 0;
         }
 
-        public void Ep_SaveAs(string FilePath)
-        {
-            throw new NotSupportedException("Ep_SaveAs is not offered by the PDF control stand-in");
-        }
+        public void Ep_SaveAs(string FilePath) { throw NotOffered("Ep_SaveAs"); }
 
-        public void Ep_AddAboutLicense(string SignLicense)
-        {
-            throw new NotSupportedException("Ep_AddAboutLicense is not offered by the PDF control stand-in");
-        }
+        public void Ep_AddAboutLicense(string SignLicense) { throw NotOffered("Ep_AddAboutLicense"); }
 
-        public int Ep_AddSignatureFromKeyWord(string strText, short nSignatureIndex, string strUsbKeyPassword, short nParam, int nDeltaPos)
-        {
-            throw new NotSupportedException("Ep_AddSignatureFromKeyWord is not offered by the PDF control stand-in");
-        }
+        public int Ep_AddSignatureFromKeyWord(string strText, short nSignatureIndex, string strUsbKeyPassword, short nParam, int nDeltaPos) { throw NotOffered("Ep_AddSignatureFromKeyWord"); }
 
-        public int Ep_AddSignatureFromKeyPosition(short nPage, short nXPos, short nYPos, short nSignatureIndex, string strUsbKeyPassword)
-        {
-            throw new NotSupportedException("Ep_AddSignatureFromKeyPosition is not offered by the PDF control stand-in");
-        }
+        public int Ep_AddSignatureFromKeyPosition(short nPage, short nXPos, short nYPos, short nSignatureIndex, string strUsbKeyPassword) { throw NotOffered("Ep_AddSignatureFromKeyPosition"); }
 
-        public int Ep_AddGenerateCode(int nPageIndex, string strWaterMarkContent, short nXPos, short nYPos, float alpha, float fZoom, short rotate)
-        {
-            throw new NotSupportedException("Ep_AddGenerateCode is not offered by the PDF control stand-in");
-        }
+        public int Ep_AddGenerateCode(int nPageIndex, string strWaterMarkContent, short nXPos, short nYPos, float alpha, float fZoom, short rotate) { throw NotOffered("Ep_AddGenerateCode"); }
 
-        public int Ep_AddWaterMark(short nPageIndex, string strWaterMarkContent, float left, float bottom, float picHeight, float picWidth, short alpha, short rotate)
-        {
-            throw new NotSupportedException("Ep_AddWaterMark is not offered by the PDF control stand-in");
-        }
+        public int Ep_AddWaterMark(short nPageIndex, string strWaterMarkContent, float left, float bottom, float picHeight, float picWidth, short alpha, short rotate) { throw NotOffered("Ep_AddWaterMark"); }
 
-        public short Ep_AddComment(short nPageIndex, short nXPos, short nYPos, string strContent, string strAuthor)
-        {
-            throw new NotSupportedException("Ep_AddComment is not offered by the PDF control stand-in");
-        }
+        public short Ep_AddComment(short nPageIndex, short nXPos, short nYPos, string strContent, string strAuthor) { throw NotOffered("Ep_AddComment"); }
 
-        public void Ep_AfterAddComment(string bstrVal)
-        {
-            throw new NotSupportedException("Ep_AfterAddComment is not offered by the PDF control stand-in");
-        }
+        public void Ep_AfterAddComment(string bstrVal) { throw NotOffered("Ep_AfterAddComment"); }
 
-        public void Ep_AfterDelComment(string bstrVal)
-        {
-            throw new NotSupportedException("Ep_AfterDelComment is not offered by the PDF control stand-in");
-        }
+        public void Ep_AfterDelComment(string bstrVal) { throw NotOffered("Ep_AfterDelComment"); }
 
-        public short Ep_AppendSignData(string strSignatureData)
-        {
-            throw new NotSupportedException("Ep_AppendSignData is not offered by the PDF control stand-in");
-        }
+        public short Ep_AppendSignData(string strSignatureData) { throw NotOffered("Ep_AppendSignData"); }
 
-        public short Ep_MergeServerSignature(string strPdfpath, string strSignatureData)
-        {
-            throw new NotSupportedException("Ep_MergeServerSignature is not offered by the PDF control stand-in");
-        }
+        public short Ep_MergeServerSignature(string strPdfpath, string strSignatureData) { throw NotOffered("Ep_MergeServerSignature"); }
 
-        public short Ep_API_MergePDFSignature(string strPdfpath, string strSignatureData)
-        {
-            throw new NotSupportedException("Ep_API_MergePDFSignature is not offered by the PDF control stand-in");
-        }
+        public short Ep_API_MergePDFSignature(string strPdfpath, string strSignatureData) { throw NotOffered("Ep_API_MergePDFSignature"); }
 
-        public short Ep_AddCommentFromNote(string strNotesInfo, string strVal)
-        {
-            throw new NotSupportedException("Ep_AddCommentFromNote is not offered by the PDF control stand-in");
-        }
+        public short Ep_AddCommentFromNote(string strNotesInfo, string strVal) { throw NotOffered("Ep_AddCommentFromNote"); }
 
-        public string Ep_InitCloudStamp(string UserAccount, string UserPassword, string Ip, string Port, string CertSN)
-        {
-            throw new NotSupportedException("Ep_InitCloudStamp is not offered by the PDF control stand-in");
-        }
+        public string Ep_InitCloudStamp(string UserAccount, string UserPassword, string Ip, string Port, string CertSN) { throw NotOffered("Ep_InitCloudStamp"); }
 
-        public void Ep_InitTimeStamp(string strUrl, string strUserName, string strPassword)
-        {
-            throw new NotSupportedException("Ep_InitTimeStamp is not offered by the PDF control stand-in");
-        }
+        public void Ep_InitTimeStamp(string strUrl, string strUserName, string strPassword) { throw NotOffered("Ep_InitTimeStamp"); }
 
-        public int Ep_Upload(string strUrl)
-        {
-            throw new NotSupportedException("Ep_Upload is not offered by the PDF control stand-in");
-        }
+        public int Ep_Upload(string strUrl) { throw NotOffered("Ep_Upload"); }
 
-        public int EP_SetESignAccountConfigInfo(string pAccount, string pPassword, string progectId, string progectSecret)
-        {
-            throw new NotSupportedException("EP_SetESignAccountConfigInfo is not offered by the PDF control stand-in");
-        }
+        public int EP_SetESignAccountConfigInfo(string pAccount, string pPassword, string progectId, string progectSecret) { throw NotOffered("EP_SetESignAccountConfigInfo"); }
 
-        public int EP_GotoBookmark(string bookmarkName)
-        {
-            throw new NotSupportedException("EP_GotoBookmark is not offered by the PDF control stand-in");
-        }
+        public int EP_GotoBookmark(string bookmarkName) { throw NotOffered("EP_GotoBookmark"); }
 
-        public int EP_SetLoginType(int loginOrder, string loginType)
-        {
-            throw new NotSupportedException("EP_SetLoginType is not offered by the PDF control stand-in");
-        }
+        public int EP_SetLoginType(int loginOrder, string loginType) { throw NotOffered("EP_SetLoginType"); }
 
-        public int EP_SetHideKeywords(string hideKeywords)
-        {
-            throw new NotSupportedException("EP_SetHideKeywords is not offered by the PDF control stand-in");
-        }
+        public int EP_SetHideKeywords(string hideKeywords) { throw NotOffered("EP_SetHideKeywords"); }
 
-        public string EP_GetTextPos(string FilePath, string text)
-        {
-            throw new NotSupportedException("EP_GetTextPos is not offered by the PDF control stand-in");
-        }
+        public string EP_GetTextPos(string FilePath, string text) { throw NotOffered("EP_GetTextPos"); }
 
-        public int EP_InitServer(string serverInfo)
-        {
-            throw new NotSupportedException("EP_InitServer is not offered by the PDF control stand-in");
-        }
+        public int EP_InitServer(string serverInfo) { throw NotOffered("EP_InitServer"); }
 
-        public int EP_SetLoginInfo(string loginInfo)
-        {
-            throw new NotSupportedException("EP_SetLoginInfo is not offered by the PDF control stand-in");
-        }
+        public int EP_SetLoginInfo(string loginInfo) { throw NotOffered("EP_SetLoginInfo"); }
 
-        public string EP_EncryptFile(string srcFile, string dstFile, string encParam)
-        {
-            throw new NotSupportedException("EP_EncryptFile is not offered by the PDF control stand-in");
-        }
+        public string EP_EncryptFile(string srcFile, string dstFile, string encParam) { throw NotOffered("EP_EncryptFile"); }
 
-        public int EP_AddBookmark(string bookmark)
-        {
-            throw new NotSupportedException("EP_AddBookmark is not offered by the PDF control stand-in");
-        }
+        public int EP_AddBookmark(string bookmark) { throw NotOffered("EP_AddBookmark"); }
 
-        public int EP_DeleteBookmark(string bookmark)
-        {
-            throw new NotSupportedException("EP_DeleteBookmark is not offered by the PDF control stand-in");
-        }
+        public int EP_DeleteBookmark(string bookmark) { throw NotOffered("EP_DeleteBookmark"); }
 
-        public string EP_EncryptData(string inDataB64, string encParam)
-        {
-            throw new NotSupportedException("EP_EncryptData is not offered by the PDF control stand-in");
-        }
+        public string EP_EncryptData(string inDataB64, string encParam) { throw NotOffered("EP_EncryptData"); }
 
-        public string EP_DecryptData(string digitalEnvelopeB64, string symKeyB64)
-        {
-            throw new NotSupportedException("EP_DecryptData is not offered by the PDF control stand-in");
-        }
+        public string EP_DecryptData(string digitalEnvelopeB64, string symKeyB64) { throw NotOffered("EP_DecryptData"); }
 
-        public string EP_ServerForward(string jsonParam)
-        {
-            throw new NotSupportedException("EP_ServerForward is not offered by the PDF control stand-in");
-        }
+        public string EP_ServerForward(string jsonParam) { throw NotOffered("EP_ServerForward"); }
 
-        public string EP_GetCertInfo(string certB64, int type)
-        {
-            throw new NotSupportedException("EP_GetCertInfo is not offered by the PDF control stand-in");
-        }
+        public string EP_GetCertInfo(string certB64, int type) { throw NotOffered("EP_GetCertInfo"); }
 
-        public int Ep_PrintFileEx(string jsonParam)
-        {
-            throw new NotSupportedException("Ep_PrintFileEx is not offered by the PDF control stand-in");
-        }
+        public int Ep_PrintFileEx(string jsonParam) { throw NotOffered("Ep_PrintFileEx"); }
 
-        public string Ep_GetCAProviderList(string extInfo)
-        {
-            throw new NotSupportedException("Ep_GetCAProviderList is not offered by the PDF control stand-in");
-        }
+        public string Ep_GetCAProviderList(string extInfo) { throw NotOffered("Ep_GetCAProviderList"); }
 
-        public string Ep_InitCAPlugin(string jsonParam)
-        {
-            throw new NotSupportedException("Ep_InitCAPlugin is not offered by the PDF control stand-in");
-        }
+        public string Ep_InitCAPlugin(string jsonParam) { throw NotOffered("Ep_InitCAPlugin"); }
 
-        public string Ep_GetCertList(string jsonParam)
-        {
-            throw new NotSupportedException("Ep_GetCertList is not offered by the PDF control stand-in");
-        }
+        public string Ep_GetCertList(string jsonParam) { throw NotOffered("Ep_GetCertList"); }
 
-        public int Ep_SignPDFByMobileShield(string signParams)
-        {
-            throw new NotSupportedException("Ep_SignPDFByMobileShield is not offered by the PDF control stand-in");
-        }
+        public int Ep_SignPDFByMobileShield(string signParams) { throw NotOffered("Ep_SignPDFByMobileShield"); }
 
-        public string Ep_InitOpenApiServer(string jsonParam)
-        {
-            throw new NotSupportedException("Ep_InitOpenApiServer is not offered by the PDF control stand-in");
-        }
+        public string Ep_InitOpenApiServer(string jsonParam) { throw NotOffered("Ep_InitOpenApiServer"); }
     }
 }

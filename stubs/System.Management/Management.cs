@@ -1,8 +1,8 @@
 // STAND-IN: WMI (System.Management) for builds off Windows. Mono's System.Management throws
-// NotImplementedException from every query (see shared MONO-NOTES), so this assembly, which has no
-// strong name and sits in the program's folder, answers the four classes TenderTool asks for from
-// this machine's own facts: Win32_NetworkAdapterConfiguration (IPEnabled, MacAddress) from
-// /sys/class/net, Win32_PhysicalMedia (SerialNumber) from the disk's serial or id,
+// NotImplementedException from every query, so this assembly, which has no strong name and sits in
+// the program's folder (where Mono loads it in place of its own), answers the four classes
+// TenderTool asks for from this machine's own facts: Win32_NetworkAdapterConfiguration (IPEnabled,
+// MacAddress) from /sys/class/net, Win32_PhysicalMedia (SerialNumber) from the disk's serial or id,
 // Win32_Processor (ProcessorId) from /proc/cpuinfo, Win32_BaseBoard (SerialNumber) from the board
 // serial or the machine id.
 using System.Collections;
@@ -58,18 +58,13 @@ namespace System.Management
         public object Value { get; private set; }
     }
 
-    public class ManagementObjectCollection : IEnumerable, IDisposable
+    public class ManagementObjectCollection : IEnumerable
     {
         private readonly List<ManagementObject> items;
 
         internal ManagementObjectCollection(List<ManagementObject> items)
         {
             this.items = items;
-        }
-
-        public int Count
-        {
-            get { return items.Count; }
         }
 
         public IEnumerator GetEnumerator()
@@ -82,7 +77,7 @@ namespace System.Management
         }
     }
 
-    public class ManagementClass : IDisposable
+    public class ManagementClass
     {
         private readonly string className;
 
@@ -101,7 +96,7 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectSearcher : IDisposable
+    public class ManagementObjectSearcher
     {
         private readonly string className;
 
@@ -115,10 +110,6 @@ namespace System.Management
         public ManagementObjectCollection Get()
         {
             return new ManagementObjectCollection(Machine.Instances(className));
-        }
-
-        public void Dispose()
-        {
         }
     }
 
@@ -139,7 +130,7 @@ namespace System.Management
                         {
                             continue;
                         }
-                        list.Add(Item("IPEnabled", up, "MacAddress", mac.ToUpperInvariant(), "Description", Path.GetFileName(dev)));
+                        list.Add(Item("IPEnabled", up, "MacAddress", mac.ToUpperInvariant()));
                     }
                     break;
                 case "win32_physicalmedia":

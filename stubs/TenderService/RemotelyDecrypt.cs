@@ -22,7 +22,6 @@ namespace TenderService
         {
             string record = string.Join("\t", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), request.prjId, request.sectId, request.customerId, request.fileName, request.hash);
             File.AppendAllText(uploadsLog, record + Environment.NewLine);
-            Console.WriteLine("upload recorded: " + record);
             return new VerifyUploadedFile2Response("OK " + request.fileName + " " + request.hash);
         }
 

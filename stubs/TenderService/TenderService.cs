@@ -27,11 +27,7 @@ namespace TenderService
         /// <summary>The data file as it is now: each request is answered from its current content.</summary>
         private XElement data
         {
-            get
-            {
-                Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff ") + OperationContext.Current.IncomingMessageHeaders.Action);
-                return XElement.Load(dataFile);
-            }
+            get { return XElement.Load(dataFile); }
         }
 
         private static ServiceHost Open(object service, Type contract, int port, string path)

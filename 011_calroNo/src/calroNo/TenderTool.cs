@@ -1775,9 +1775,7 @@ namespace calroNo
 
         private void btnHelp_Click(object sender, EventArgs e)
         {
-            Process p = new Process();//新建进程对象
-            p.StartInfo.FileName = Application.StartupPath + @"\投标人电子投标文件制作工具使用手册.doc";//应用程序的名称
-            p.Start();//启动应用程序
+            BrowserHelper.OpenBrowserUrl(System.IO.Path.Combine(Application.StartupPath, "投标人电子投标文件制作工具使用手册.doc"));
         }
 
         private void btnFileOtherLoad_Click(object sender, EventArgs e)
@@ -1859,6 +1857,7 @@ namespace calroNo
         private void scoreItemShow()
         {
             panelRight.Visible = true;
+            this.dgScoreItem.DataSource = null; // the grid takes its columns anew from the binding source set below
             if (tabsDzbs.SelectedTab.Name == "tabQualification")
             {
                 this.bindSQualItem.DataSource = dtQualificationItem;
