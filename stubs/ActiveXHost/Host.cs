@@ -2,9 +2,9 @@
 // ActiveX controls (its AxHost creates nothing and shows no window), so this does the host's part:
 // for each AxHost wrapper on an open form it creates the stand-in control whose COM class GUID is
 // the wrapper's CLSID, hands it to the wrapper (what GetOcx returns, then the wrapper's
-// AttachInterfaces) and keeps the control windowless. Events are not advised: Mono has no AxHost.ConnectionPointCookie. Run as
-// `mono ActiveXHost.exe Program.exe [args]`: it runs the program's own Main in a domain configured
-// like the program's (its folder, its .exe.config).
+// AttachInterfaces) and keeps the control windowless. Events are not advised: Mono has no
+// AxHost.ConnectionPointCookie. Run as `mono ActiveXHost.exe Program.exe [args]`: it runs the
+// program's own Main in a domain configured like the program's (its folder, its .exe.config).
 using System;
 using System.Collections.Generic;
 using System.IO;
