@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using Xunit;
 
@@ -63,6 +65,30 @@ namespace Tests
                 m.Ep_AfterUpload();
                 Assert.Equal(new[] { "ready", "delsig", "sign", "add:c1", "del:c2", "upload" }, seen);
             }
+        }
+
+        /// <summary>A connection point of a COM object, as the event provider finds and advises it.</summary>
+        private sealed class ConnectionPoint : IConnectionPointContainer, IConnectionPoint
+        {
+            public readonly List<int> Unadvised = new List<int>();
+            public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) { ppCP = this; }
+            public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotSupportedException(); }
+            public void GetConnectionInterface(out Guid pIID) { throw new NotSupportedException(); }
+            public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { ppCPC = this; }
+            public void Advise(object pUnkSink, out int pdwCookie) { pdwCookie = 7; }
+            public void Unadvise(int dwCookie) { Unadvised.Add(dwCookie); }
+            public void EnumConnections(out IEnumConnections ppEnum) { throw new NotSupportedException(); }
+        }
+
+        [Fact]
+        public void UsbKeyEventProviderUnadvisesItsSinksOnDispose()
+        {
+            var cp = new ConnectionPoint();
+            object provider = Activator.CreateInstance(typeof(DorriTra._IUSBKeyApiEvents_Event).Assembly.GetType("DorriTra._IUSBKeyApiEvents_EventProvider"), cp);
+            ((DorriTra._IUSBKeyApiEvents_Event)provider).OnDevEvent += t => { };
+            // The sink is unadvised first; Mono then refuses to release a managed object as a COM one.
+            Assert.Throws<ArgumentException>(() => ((IDisposable)provider).Dispose());
+            Assert.Equal(new[] { 7 }, cp.Unadvised);
         }
 
         [Fact]

@@ -35,14 +35,29 @@ namespace Tests
             Assert.Equal("0a", CopyOfCytaRa.bytes2Hex(new byte[] { 0x0A }));
         }
 
+        /// <summary>Decrypts 128-byte blocks in turn, as the receiver of a 1024-bit key's cipher text does.</summary>
+        private static string DecryptBlocks(RSACryptoServiceProvider rsa, string cipherText)
+        {
+            byte[] enc = Convert.FromBase64String(cipherText);
+            Assert.Equal(0, enc.Length % 128);
+            var plain = new List<byte>();
+            for (int i = 0; i < enc.Length; i += 128)
+                plain.AddRange(rsa.Decrypt(enc.Skip(i).Take(128).ToArray(), false));
+            return Encoding.ASCII.GetString(plain.ToArray());
+        }
+
         [Fact]
-        public void CytaRaEncryptsOneBlock()
+        public void CytaRaEncryptsShortAndLongInput()
         {
             using (var rsa = new RSACryptoServiceProvider(1024))
             {
-                string enc = CytaRa.encrypt(Der.SubjectPublicKeyInfo(rsa.ExportParameters(false)), "23131张");
-                byte[] plain = rsa.Decrypt(Convert.FromBase64String(enc), false);
-                Assert.Equal(Convert.ToBase64String(U("23131张")), Encoding.ASCII.GetString(plain));
+                byte[] key = Der.SubjectPublicKeyInfo(rsa.ExportParameters(false));
+                string enc = CytaRa.encrypt(key, "23131张");
+                Assert.Equal(128, Convert.FromBase64String(enc).Length);
+                Assert.Equal(Convert.ToBase64String(U("23131张")), DecryptBlocks(rsa, enc));
+                // 183 UTF-8 bytes are 244 Base64 bytes: more than one block holds.
+                string text = new string('投', 60) + "标";
+                Assert.Equal(Convert.ToBase64String(U(text)), DecryptBlocks(rsa, CytaRa.encrypt(key, text)));
             }
         }
 
@@ -53,13 +68,9 @@ namespace Tests
             {
                 string text = new string('投', 60) + "标";
                 byte[] keyText = U(Convert.ToBase64String(Der.SubjectPublicKeyInfo(rsa.ExportParameters(false))));
-                byte[] enc = Convert.FromBase64String(CopyOfCytaRa.encrypt(keyText, text));
-                Assert.Equal(0, enc.Length % 128);
-                Assert.True(enc.Length > 128);
-                var plain = new List<byte>();
-                for (int i = 0; i < enc.Length; i += 128)
-                    plain.AddRange(rsa.Decrypt(enc.Skip(i).Take(128).ToArray(), false));
-                Assert.Equal(Convert.ToBase64String(U(text)), Encoding.ASCII.GetString(plain.ToArray()));
+                string enc = CopyOfCytaRa.encrypt(keyText, text);
+                Assert.True(Convert.FromBase64String(enc).Length > 128);
+                Assert.Equal(Convert.ToBase64String(U(text)), DecryptBlocks(rsa, enc));
             }
         }
 

@@ -82,7 +82,7 @@ namespace Tests
                 Assert.Contains(s.Click("btnBaohan_Click"), t => t.Contains("请输入单位名称和项目名称"));
                 s.ImportTender();
                 s.Click("btnBaohan_Click");
-                string url = "http://localhost:8732/baohan/apply?PrjNo=P2026-001&SectNo=01&CustomerName=某某建设有限公司&Time=" + DateTime.Now.ToString("yyyyMMdd") + "&Sign=";
+                string url = "http://localhost:8732/baohan/apply?PrjNo=P2026-001&SectNo=01&CustomerName=" + Uri.EscapeDataString("某某建设有限公司") + "&Time=" + DateTime.Now.ToString("yyyyMMdd") + "&Sign=";
                 Assert.True(TenderToolSession.OutsideProgramRecorded(l => System.Text.RegularExpressions.Regex.IsMatch(l, "xdg-open " + System.Text.RegularExpressions.Regex.Escape(url) + "[0-9a-f]{32}&insurers=PAIC$")));
             }
         }
@@ -283,8 +283,11 @@ namespace Tests
             string tdxe = Directory.GetFiles(folder).Single();
             using (var s = TenderToolSession.Start())
             {
+                string savePath = s.SavePath;
                 Assert.Contains(s.Click("btnView_Click", Dialogs.PickFile(tdxe), Password("000000x")), t => t.Contains("您输入的密码无效"));
                 Assert.Equal("", s.Control<TextBox>("txtCompanyName").Text);
+                Assert.Equal("", s.Tdm.RandomText);  // the rejected file's data stays out of the bid in hand
+                Assert.Equal(savePath, s.SavePath);
                 s.Click("btnView_Click", Dialogs.PickFile(tdxe), Password(password));
                 Assert.Equal("某某建设有限公司", s.Control<TextBox>("txtCompanyName").Text);
                 Assert.Equal("1500000", s.Control<TextBox>("Quoted").Text);
@@ -326,12 +329,14 @@ namespace Tests
         {
             using (var s = TenderToolSession.Prepared())
             {
-                s.Submit();
                 s.SelectDocumentTab("tabQualification");
+                s.Submit();
                 string printer = ZjggzyPdfControl.PrinterFolder;
                 int before = Directory.Exists(printer) ? Directory.GetFiles(printer).Length : 0;
                 Assert.Contains(s.Click("btnPrint_Click"), t => t.Contains("打印过程断电"));
                 Assert.Equal(before + 1, Directory.GetFiles(printer).Length);
+                // The selected tab's PDF is printed, not the last one the submission checked.
+                Assert.EndsWith("_Qualification.pdf", Directory.GetFiles(printer).OrderBy(f => f).Last());
                 Assert.Equal(2, s.Control<TabPage>("tabQualification").ImageIndex);
                 Assert.Empty(s.Click("btnPrint_Click"));
                 Assert.Equal(before + 2, Directory.GetFiles(printer).Length);

@@ -76,6 +76,18 @@ namespace Tests
         }
 
         [Fact]
+        public void IsNumbericTakesOnlyWholeNumbersAnIntHolds()
+        {
+            var isNumberic = typeof(TenderTool).Assembly.GetType("MyTools").GetMethod("IsNumberic");
+            var args = new object[] { "123", 0 };
+            Assert.True((bool)isNumberic.Invoke(null, args));
+            Assert.Equal(123, args[1]);
+            args[0] = "99999999999";
+            Assert.False((bool)isNumberic.Invoke(null, args));
+            Assert.Equal(-1, args[1]);
+        }
+
+        [Fact]
         public void QuoteInChineseCapitals()
         {
             using (var form = new TenderTool())

@@ -78,6 +78,12 @@ namespace Tests
                 Action<string> stopsOnce = r => { if (calls++ == 0) throw new IOException("stopped"); };
                 Assert.False(ftp.UploadFile(file, dir, 0, WebRequestMethods.Ftp.UploadFile, out err, form, stopsOnce));
                 Assert.NotEqual("", err);
+
+                // A write that fails before any block was sent is the upload's failure, not its end.
+                var copy = typeof(FtpClientService).GetMethod("CopyDataToDestination", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                var refused = new MemoryStream(new byte[0], false);
+                var failed = Assert.Throws<System.Reflection.TargetInvocationException>(() => copy.Invoke(ftp, new object[] { new MemoryStream(new byte[1000]), refused, 0, form, new Action<string>(reports.Add) }));
+                Assert.IsType<NotSupportedException>(failed.InnerException);
             }
         }
 

@@ -9,6 +9,7 @@ BIN=$ROOT/tests/bin/Debug/net48
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$BIN/"
 export MONO_IOMAP=all
 export OUTSIDE_PROGRAMS_LOG=$BIN/outside-programs.log PDF_PRINTER_DIR=$BIN/printer
+rm -f "$OUTSIDE_PROGRAMS_LOG"  # what a test finds there comes from this run
 mkdir -p "$BIN/path" "$BIN/SwbSoft" "$BIN/Log"
 for name in Explorer.exe xdg-open; do cp stubs/outside-programs/record "$BIN/path/$name"; done
 cp stubs/outside-programs/record "$BIN/SwbSoft/SwbTool.exe"

@@ -36,10 +36,14 @@ namespace com.evtafen.client.crypto {
             // sees is the Base64 text, about four bytes for every three of input.
             byte[] encodedBytes = Base64.encodeToByte(sourceBytes);
             java.io.ByteArrayOutputStream output = new java.io.ByteArrayOutputStream();
-            // Encrypts in a single call with no splitting into blocks, so the Base64-encoded input
-            // must fit in one RSA block for the key size or doFinal throws.
-            byte[] encryptedBytes = cipher.doFinal(encodedBytes);
-            output.write(encryptedBytes, 0, encryptedBytes.Length);
+            // The Base64-encoded input is sealed in blocks of at most MAX_ENCRYPT_BLOCK bytes, one
+            // doFinal each, and the output blocks are joined in order.
+            int offset = 0;
+            do {
+                byte[] encryptedBytes = cipher.doFinal(encodedBytes, offset, System.Math.Min(CytaRa.MAX_ENCRYPT_BLOCK, encodedBytes.Length - offset));
+                output.write(encryptedBytes, 0, encryptedBytes.Length);
+                offset += CytaRa.MAX_ENCRYPT_BLOCK;
+            } while (offset < encodedBytes.Length);
             byte[] result = output.toByteArray();
             output.close();
             return Base64.encodeToString(result);

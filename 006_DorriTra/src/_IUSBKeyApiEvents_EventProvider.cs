@@ -99,8 +99,30 @@ namespace DorriTra
 			this.m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+		/// <summary>
+		/// Unadvises every sink still advised and releases the connection point.
+		/// </summary>
+		private void Finalize()
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint == null)
+				{
+					return;
+				}
+				foreach (_IUSBKeyApiEvents_SinkHelper iUSBKeyApiEvents_SinkHelper in this.m_aEventSinkHelpers)
+				{
+					this.m_ConnectionPoint.Unadvise(iUSBKeyApiEvents_SinkHelper.m_dwCookie);
+				}
+				Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				this.m_ConnectionPoint = null;
+				this.m_aEventSinkHelpers = null;
+			}
+		}
+
 		public void Dispose()
 		{
+			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
 	}

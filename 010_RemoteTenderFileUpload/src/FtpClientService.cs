@@ -87,12 +87,14 @@ namespace RemoteTenderFileUpload
         /// <summary>
         /// Copies the data in 100 KB blocks (102400 = 100 * 1024) and reports progress on the
         /// form's UI thread. It returns 0 when the copy reached the end of the file. Otherwise,
-        /// including when an exception is caught, it returns the offset reached so far. Both
-        /// streams are always closed.
+        /// including when an exception is caught, it returns the offset reached so far; an
+        /// exception before the end with no block sent is passed on. Both streams are always closed.
         /// </summary>
         private int CopyDataToDestination(Stream sourceStream, Stream destinationStream, int offSet, Form form,
             Delegate updateProgress)
         {
+            int startOffSet = offSet;
+            int bytes = -1;
             try
             {
                 // The size is handled as an int, so this path only covers files up to int.MaxValue
@@ -103,7 +105,7 @@ namespace RemoteTenderFileUpload
                 int allSize = fileSize - offSet;
                 int size = 102400;
                 byte[] buffer = new byte[size];
-                int bytes = sourceStream.Read(buffer, 0, size);
+                bytes = sourceStream.Read(buffer, 0, size);
 
                 while (bytes != 0) //传输方式
                 {
@@ -136,6 +138,10 @@ namespace RemoteTenderFileUpload
             catch (Exception ex)
             {
                 string str = ex.ToString();
+                if (bytes != 0 && offSet == startOffSet)
+                {
+                    throw; // nothing more was sent: the upload failed, and a resume would not move on
+                }
                 return offSet;
             }
             finally
@@ -271,29 +277,32 @@ namespace RemoteTenderFileUpload
                 //creatfile子函数不能只创建文件名，新文件的创建路径必须要清楚
                 Uri destinationUri = new Uri(destinationPath.AbsoluteUri + onlyFileName);
                 FtpWebRequest request = CreateFtpWebRequest(destinationUri, WebRequestMethods.Ftp.DownloadFile);
-                FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-
-                Stream responseStream = response.GetResponseStream(); //从流中获取响应
-                long length = response.ContentLength;
-                int bufferSize = 2048;
-
-                int readCount;
-                byte[] buffer = new byte[bufferSize];
-                readCount = responseStream.Read(buffer, 0, bufferSize);
-
-                // The local file is created only after the request and the first read have
-                // succeeded, so a failed request leaves no empty file behind.
-                FileStream outputStream = new FileStream(newFileName, FileMode.Create);
-                while (readCount > 0)
+                using (FtpWebResponse response = (FtpWebResponse)request.GetResponse())
+                using (Stream responseStream = response.GetResponseStream()) //从流中获取响应
                 {
-                    outputStream.Write(buffer, 0, readCount);
+                    long length = response.ContentLength;
+                    int bufferSize = 2048;
+
+                    int readCount;
+                    byte[] buffer = new byte[bufferSize];
                     readCount = responseStream.Read(buffer, 0, bufferSize);
+
+                    // The local file is created only after the request and the first read have
+                    // succeeded, so a failed request leaves no empty file behind.
+                    using (FileStream outputStream = new FileStream(newFileName, FileMode.Create))
+                    {
+                        while (readCount > 0)
+                        {
+                            outputStream.Write(buffer, 0, readCount);
+                            readCount = responseStream.Read(buffer, 0, bufferSize);
+                        }
+
+                        responseStream.Close();
+
+                        outputStream.Close();
+                    }
+                    response.Close();
                 }
-
-                responseStream.Close();
-
-                outputStream.Close();
-                response.Close();
                 return true;
             }
             catch (Exception ex)

@@ -48,25 +48,27 @@ namespace RemoteTenderFileUpload
         public static string FormatXml(string orgXml)
         {
             // For example, "<a><b>1</b></a>" becomes "<a>\r\n  <b>1</b>\r\n</a>". The second
-            // Replace rejoins closing tags that follow a tag directly. Input with no "</" makes
-            // Insert throw ArgumentOutOfRangeException.
+            // Replace rejoins closing tags that follow a tag directly. Input with no "</" gets no
+            // last break.
             string s = orgXml.Replace("><", ">\r\n  <").Replace(">\r\n  </", "></");
             int last_index = s.LastIndexOf("</");
-            s = s.Insert(last_index, "\r\n");
+            if (last_index >= 0)
+            {
+                s = s.Insert(last_index, "\r\n");
+            }
             return s;
         }
 
         public static bool IsNumberic(string str, out int result)
         {
-            // Digit strings above int.MaxValue still match the pattern, but then int.Parse throws
-            // OverflowException.
+            // Digit strings above int.MaxValue still match the pattern, but are not an int.
             Regex regex = new Regex(@"^\d+$");
             result = -1;
-            if (regex.IsMatch(str))
+            if (regex.IsMatch(str) && int.TryParse(str, out result))
             {
-                result = int.Parse(str);
                 return true;
             }
+            result = -1;
             return false;
         }
 
@@ -174,10 +176,15 @@ namespace RemoteTenderFileUpload
             }
 
             System.IO.FileStream stream = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            byte[] hashByte = HashData(stream, algName);
-            stream.Close();
-
-            return ByteArrayToHexString(hashByte);
+            try
+            {
+                byte[] hashByte = HashData(stream, algName);
+                return ByteArrayToHexString(hashByte);
+            }
+            finally
+            {
+                stream.Close();
+            }
         }
 
         /// <summary>

@@ -61,8 +61,11 @@ class MyTools
         // below gives "<a>\r\n  <b>1</b>\r\n</a>".
         string rs = orgXml.Replace("><", ">\r\n  <").Replace(">\r\n  </", "></");
         int index = rs.LastIndexOf("</");
-        // If orgXml holds no "</", index is -1 and Insert throws.
-        rs = rs.Insert(index, "\r\n");
+        // If orgXml holds no "</", index is -1 and no break is inserted.
+        if (index >= 0)
+        {
+            rs = rs.Insert(index, "\r\n");
+        }
         return rs;
     }
 
@@ -75,13 +78,13 @@ class MyTools
     {
         Regex reg = new Regex(@"^\d+$");
         result = -1;
-        // A digit string longer than int allows, such as "99999999999", matches the pattern, and
-        // int.Parse then throws OverflowException.
-        if (reg.IsMatch(str))
+        // A digit string longer than int allows, such as "99999999999", matches the pattern, but
+        // is not an int.
+        if (reg.IsMatch(str) && int.TryParse(str, out result))
         {
-            result = int.Parse(str);
             return true;
         }
+        result = -1;
         return false;
     }
 
@@ -221,9 +224,15 @@ class MyTools
             return string.Empty;
         }
         System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-        byte[] hashBytes = HashData(fs, algName);
-        fs.Close();
-        return ByteArrayToHexString(hashBytes);
+        try
+        {
+            byte[] hashBytes = HashData(fs, algName);
+            return ByteArrayToHexString(hashBytes);
+        }
+        finally
+        {
+            fs.Close();
+        }
     }
 
     private static byte[] HashData(System.IO.Stream stream, string algName)

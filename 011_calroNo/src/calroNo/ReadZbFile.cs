@@ -206,6 +206,10 @@ namespace calroNo
                 MyTools.WriteLog(string.Format("从远程服务器获取已报名项目标段信息时发生错误。\r\n错误信息：{0}\r\n堆栈追踪：{1}", ex.Message, ex.StackTrace));
                 MyTools.ShowMessage("从远程服务器获取数据失败，请检查您的电脑是否可以访问互联网。" + ex.Message, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            finally
+            {
+                if (webClient.State == System.ServiceModel.CommunicationState.Faulted) webClient.Abort(); else webClient.Close();
+            }
 
             btnSelectCert.Enabled = true;
 

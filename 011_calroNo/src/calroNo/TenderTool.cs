@@ -653,6 +653,8 @@ namespace calroNo
             EnablePrjManager(tdm.FileType);
 
             textGclPwd.Text = tdm.FileGclqdMac;
+            lblFileOther.Text = "";
+            lblFileOther1.Text = "";
             if (tdm.FileGclqdName != "")
             {
                 lblFileOther.Text = _savePath + tdm.FileGclqdName;
@@ -935,6 +937,13 @@ namespace calroNo
                 isCAok = false;
                 sTabName = tabUserCustom2.Text;
             }
+            // The checks leave the last checked PDF open: the selected tab's PDF is opened again,
+            // so that it is the one shown and printed.
+            string selectedPdf = Global.GetTempPathFileName(_savePath + tabsDzbs.SelectedTab.Name.Replace("tab", "") + @".pdf");
+            if (File.Exists(selectedPdf))
+            {
+                ocxPdf.Ep_OpenFile(selectedPdf, "", "");
+            }
             if (isCAok == false)
             {
                 if (errdata == "")
@@ -1059,7 +1068,7 @@ namespace calroNo
             if (_tdm.ProjectID == "")
             {
                 isok = false;
-                errdata = "项目编号不能为空！";
+                errdata += "项目编号不能为空！";
             }
             if (_tdm.Quoted == "")
             {
@@ -1074,22 +1083,25 @@ namespace calroNo
                 if (!IsNumberic(_tdm.Quoted))
                 {
                     isok = false;
-                    errdata = "报价错误，" + _tdm.Quoted + "不是一个数字";
+                    errdata += "报价错误，" + _tdm.Quoted + "不是一个数字";
                 }
-                if (_tdm.PriceDw != "0")
+                else
                 {
-                    if ((float.Parse(_tdm.Quoted) > 1) || (float.Parse(_tdm.Quoted) < -1))
+                    if (_tdm.PriceDw != "0")
                     {
-                        isok = false;
-                        errdata = "报价错误，费率时候报价不能超过1";
+                        if ((float.Parse(_tdm.Quoted) > 1) || (float.Parse(_tdm.Quoted) < -1))
+                        {
+                            isok = false;
+                            errdata += "报价错误，费率时候报价不能超过1";
+                        }
                     }
-                }
-                if (_tdm.PriceDw != "3")
-                {
-                    if (float.Parse(_tdm.Quoted) < 0)
+                    if (_tdm.PriceDw != "3")
                     {
-                        isok = false;
-                        errdata = "报价错误，报价不能是一个负数";
+                        if (float.Parse(_tdm.Quoted) < 0)
+                        {
+                            isok = false;
+                            errdata += "报价错误，报价不能是一个负数";
+                        }
                     }
                 }
                 
@@ -1575,6 +1587,10 @@ namespace calroNo
                 Msg.Show("请选择正确类型的文件!", MsgType.Error);
                 return;
             }
+            // The bid in hand stays until the password of the opened file is accepted.
+            TenderDataMode oldTdm = _tdm;
+            string oldSavePath = _savePath;
+            _tdm = new TenderDataMode();
             _savePath = Application.StartupPath + @"\SubmitData\" + System.IO.Path.GetFileNameWithoutExtension(fileName) + "\\" + makeDateTimeId() + "\\";
             if (Directory.Exists(_savePath))
             {
@@ -1593,6 +1609,8 @@ namespace calroNo
             if (iPs.Password == string.Empty || (iPs.Password != _tdm.RandomText && iPs.Password != _tdm.Quoted))
             {
                 MessageBox.Show("您输入的密码无效!");
+                _tdm = oldTdm;
+                _savePath = oldSavePath;
                 return;
             }
             
@@ -2079,7 +2097,7 @@ namespace calroNo
             hex16Time = dt.ToString("yyyyMMdd");
             //取md5签名 开发商提供取32位小写
             string Sign = MyTools.GetMd5Str(companyName + hex16Time + "YOUR_BAOHAN_API_KEY");
-            string pdfUrl = ReadAppSet("BaoHanUrl") + ProjectID.Text+ "&SectNo="+ SectionNo.Text + "&CustomerName=" + companyName + "&Time=" + hex16Time + "&Sign=" + Sign+"&insurers=PAIC";
+            string pdfUrl = ReadAppSet("BaoHanUrl") + Uri.EscapeDataString(ProjectID.Text) + "&SectNo=" + Uri.EscapeDataString(SectionNo.Text) + "&CustomerName=" + Uri.EscapeDataString(companyName) + "&Time=" + hex16Time + "&Sign=" + Sign+"&insurers=PAIC";
             BrowserHelper.OpenBrowserUrl(pdfUrl);
             
         }
