@@ -40,6 +40,9 @@ namespace Tests
             finally
             {
                 File.WriteAllText(TenderToolSession.ServiceData, original);
+                // The program's process would end here; the runner's takes the quit that Application.Exit
+                // posted, or the next modal loop of a later test would end on it at once.
+                Application.DoEvents();
             }
         }
 
