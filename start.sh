@@ -13,7 +13,7 @@ dotnet build TenderTool.slnx -v q -nologo > /dev/null
 export MONO_IOMAP=all
 export OUTSIDE_PROGRAMS_LOG=${OUTSIDE_PROGRAMS_LOG:-$ROOT/outside-programs.log}
 export PDF_PRINTER_DIR=${PDF_PRINTER_DIR:-$ROOT/printer}
-BIN=$ROOT/011_calroNo/bin/Debug/net48
+BIN=$ROOT/calroNo/bin/Debug/net48
 mkdir -p "$ROOT/out/path" "$BIN/SwbSoft"
 for name in Explorer.exe xdg-open; do cp stubs/outside-programs/record "$ROOT/out/path/$name"; done
 cp stubs/outside-programs/record "$BIN/SwbSoft/SwbTool.exe"

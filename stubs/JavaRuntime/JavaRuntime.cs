@@ -1,5 +1,5 @@
 // STAND-IN: the subset of the Java runtime (java.lang, java.io, java.security, javax.crypto) and of
-// the IKVM attributes that 002_comevtafenclientcrypto calls. IKVM is not served by any registry here;
+// the IKVM attributes that com.evtafen.client.crypto calls. IKVM is not served by any registry here;
 // each member below does the real work on .NET's own classes.
 using System.Security.Cryptography;
 using NetEncoding = System.Text.Encoding;
