@@ -24,7 +24,7 @@ namespace MeldeVo
             IConnectionPoint pCP = null;
             Guid g = new Guid(new Byte[] {212, 156, 115, 71, 69, 96, 0, 78, 188, 87, 55, 141, 30, 101, 156, 101});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -64,8 +64,8 @@ namespace MeldeVo
                         for (iIndex = 0; (iIndex < iEventCount); iIndex = (iIndex + 1))
                         {
                             iSink = ((_ITGPDFPlugInCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[iIndex]));
-                            if (((_ITGPDFPlugInCtrlEvents_OnEventFinishEventHandler)(iSink.m_OnEventFinishDelegate) != null) && 
-                                (((_ITGPDFPlugInCtrlEvents_OnEventFinishEventHandler)(iSink.m_OnEventFinishDelegate)).Equals(value) == true))
+                            if ((iSink.m_OnEventFinishDelegate != null) && 
+                                (iSink.m_OnEventFinishDelegate.Equals(value) == true))
                             {
                                 // Only the first matching sink is removed per call. The loop stops
                                 // because indices shift after RemoveAt.

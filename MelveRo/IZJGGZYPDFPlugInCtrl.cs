@@ -7,7 +7,7 @@ namespace MelveRo
     /// Dual interface of the control; the DispIds are those of ZJGGZYPDFPlugInCtrlClass. The sources
     /// do not hold its IID, so the value below is only a fixed placeholder.
     /// </summary>
-    [ComImport, Guid("5E2FDC5E-3C9D-4B0F-9E4A-6A3F4D0C2B11"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5E2FDC5E-3C9D-4B0F-9E4A-6A3F4D0C2B11"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IZJGGZYPDFPlugInCtrl
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
@@ -166,7 +166,7 @@ namespace MelveRo
     /// <summary>
     /// Event interface of the control; the provider implements its events as add_/remove_ methods.
     /// </summary>
-    [ComEventInterface(typeof(_IZJGGZYPDFPlugInCtrlEvents), typeof(_IZJGGZYPDFPlugInCtrlEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(_IZJGGZYPDFPlugInCtrlEvents), typeof(_IZJGGZYPDFPlugInCtrlEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _IZJGGZYPDFPlugInCtrlEvents_Event
     {
         void add_Ep_AfterControlReady(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterControlReadyEventHandler h);

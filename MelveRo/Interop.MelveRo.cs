@@ -133,7 +133,7 @@ namespace MelveRo
 			// Init assumes the container offers this connection point. pCP is used as returned,
 			// with no null check.
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			// All six event kinds share this one list and one connection point.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

@@ -5,11 +5,11 @@ namespace MelveRo
 
     /// <summary>
     /// Runtime-callable wrapper for the COM control: the Guid is the CLSID, and each extern member
-    /// is dispatched by the runtime through COM rather than having a managed body. ClassInterface 0
+    /// is dispatched by the runtime through COM rather than having a managed body. ClassInterface None
     /// means no class interface is generated, so calls reach the control only through the
     /// interfaces listed after the base.
     /// </summary>
-    [ComImport, TypeLibType((short) 34), Guid("11B8AF4D-B07A-47CC-9566-9D551B2C677F"), ComSourceInterfaces("MelveRo._IZJGGZYPDFPlugInCtrlEvents\0\0"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("11B8AF4D-B07A-47CC-9566-9D551B2C677F"), ComSourceInterfaces("MelveRo._IZJGGZYPDFPlugInCtrlEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class ZJGGZYPDFPlugInCtrlClass : IZJGGZYPDFPlugInCtrl, ZJGGZYPDFPlugInCtrl, _IZJGGZYPDFPlugInCtrlEvents_Event
     {
         /// <summary>
@@ -226,11 +226,11 @@ namespace MelveRo
     }
 
     /// <summary>
-    /// Source interface for the control's events. InterfaceType 2 makes it dispatch-only, so
+    /// Source interface for the control's events. InterfaceIsIDispatch makes it dispatch-only, so
     /// handlers are matched by DispId and not by vtable order. These DispIds (1 to 6) are a
     /// separate numbering from the ones on the control class.
     /// </summary>
-    [ComImport, Guid("3C9A07DE-9BBA-40FB-B528-F7D161CE52CB"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("3C9A07DE-9BBA-40FB-B528-F7D161CE52CB"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IZJGGZYPDFPlugInCtrlEvents
     {
         /// <summary>

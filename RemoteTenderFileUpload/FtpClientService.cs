@@ -50,9 +50,8 @@ namespace RemoteTenderFileUpload
                 FileInfo fileInfo = new FileInfo(sourceFile);
                 Uri destinationUri = new Uri(destinationPath.AbsoluteUri + "/" + fileInfo.Name); //上传路径和被上传文件名字的组合
                 FtpWebRequest request = CreateFtpWebRequest(destinationUri, ftpMethod);
-                // CreateFtpWebRequest sets KeepAlive to true, so this flips it to false and the
-                // upload connection is not kept open afterwards.
-                request.KeepAlive = !request.KeepAlive;
+                // The upload connection is not kept open afterwards.
+                request.KeepAlive = false;
 
                 request.ContentOffset = offSet; //设置偏移量，这非常重要
 
@@ -135,9 +134,8 @@ namespace RemoteTenderFileUpload
 
                 return offSet;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string str = ex.ToString();
                 if (bytes != 0 && offSet == startOffSet)
                 {
                     throw; // nothing more was sent: the upload failed, and a resume would not move on
@@ -226,9 +224,8 @@ namespace RemoteTenderFileUpload
                 FileInfo fileInfo = new FileInfo(currentFilename);
                 Uri destinationUri = new Uri(destinationPath.AbsoluteUri + "/" + fileInfo.Name); //上传路径和被上传文件名字的组合
 
-                // "RENAME" is the same string as WebRequestMethods.Ftp.Rename. RenameTo supplies
-                // the new name.
-                FtpWebRequest request = CreateFtpWebRequest(destinationUri, "RENAME");
+                // RenameTo supplies the new name.
+                FtpWebRequest request = CreateFtpWebRequest(destinationUri, WebRequestMethods.Ftp.Rename);
 
                 request.RenameTo = newFilename;
                 FtpWebResponse ftpWebResponse = (FtpWebResponse)request.GetResponse();

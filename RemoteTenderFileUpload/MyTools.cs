@@ -140,7 +140,6 @@ namespace RemoteTenderFileUpload
             {
                 byte[] data = Encoding.UTF8.GetBytes(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss: ") + msg + "\r\n");
                 msg = Convert.ToBase64String(data);
-                string decoded = Encoding.UTF8.GetString(System.Convert.FromBase64String(msg));
                 sw.WriteLine(msg);
             }
             finally
@@ -251,7 +250,7 @@ namespace RemoteTenderFileUpload
                 switch (type)
                 {
                     case "BY": return (bytes);
-                    case "KB": return ((double)bytes / 1024);
+                    case "KB": return (bytes / 1024);
                     case "MB": return (bytes / System.Math.Pow(1024, 2));
                     case "GB": return (bytes / System.Math.Pow(1024, 3));
                     default: return (bytes);

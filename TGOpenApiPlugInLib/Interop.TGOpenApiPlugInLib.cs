@@ -40,7 +40,7 @@ namespace TGOpenApiPlugInLib
                                     0xed
                                 });
       this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmpConnectionPoint);
-      this.m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+      this.m_ConnectionPoint = tmpConnectionPoint;
       this.m_aEventSinkHelpers = new ArrayList();
     }
 

@@ -189,7 +189,6 @@ class MyTools
             // must be decoded line by line to be read.
             byte[] array = System.Text.Encoding.UTF8.GetBytes(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss: ") + msg + "\r\n");
             msg = Convert.ToBase64String(array);
-            string s = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(msg));
             sw.WriteLine(msg);
         }
         finally
@@ -255,8 +254,7 @@ class MyTools
         {
             throw new System.Exception("algName 只能使用 sha1 或 md5");
         }
-        byte[] hashBytes = hashAlg.ComputeHash(stream);
-        return hashBytes;
+        return hashAlg.ComputeHash(stream);
     }
 
 

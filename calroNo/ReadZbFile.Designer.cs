@@ -239,7 +239,7 @@ namespace calroNo
             this.btnCancel.TabIndex = 16;
             this.btnCancel.Text = "取消";
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new System.EventHandler(this.button1_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnOk
             // 
@@ -270,7 +270,7 @@ namespace calroNo
             this.Name = "ReadZbFile";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "导入电子招标文件";
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Load += new System.EventHandler(this.ReadZbFile_Load);
             ((System.ComponentModel.ISupportInitialize)(this.grdTbItem)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

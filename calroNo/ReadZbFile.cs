@@ -22,7 +22,7 @@ namespace calroNo
         public string sectNo;
         public string caId;
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void ReadZbFile_Load(object sender, EventArgs e)
         {
 
             // Must be set before the first service call so TLS 1.2 can be negotiated along with
@@ -94,7 +94,7 @@ namespace calroNo
                         entName = entName.Substring(2, entName.Length - 2); //去掉 "G="
                         // OCA3 is already excluded above, so only the OCA1 check in formate can
                         // return the name unchanged here.
-                        entName = formate(tmpIssuer.ToUpper(), entName); ;
+                        entName = formate(tmpIssuer.ToUpper(), entName);
                     }
 
                 }
@@ -225,7 +225,7 @@ namespace calroNo
             return auth;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             // An empty pTenderXML is what this form leaves when nothing is chosen.
             Global.pTenderXML = "";

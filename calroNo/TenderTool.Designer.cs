@@ -1189,7 +1189,7 @@ namespace calroNo
             this.btnClearOtherFile.TabIndex = 148;
             this.btnClearOtherFile.Text = "清空其他附件";
             this.btnClearOtherFile.UseVisualStyleBackColor = true;
-            this.btnClearOtherFile.Click += new System.EventHandler(this.button4_Click);
+            this.btnClearOtherFile.Click += new System.EventHandler(this.btnClearOtherFile_Click);
             // 
             // lblFileOther1
             // 

@@ -20,7 +20,6 @@ namespace calroNo
 {
     public partial class TenderTool : Form
     {
-        // Data members
         private System.ComponentModel.BackgroundWorker _worker;
         private TenderDataMode _tdm = new TenderDataMode();
         private string _randomText = string.Empty;
@@ -100,7 +99,6 @@ namespace calroNo
 
         }
 
-        // Supporting methods
         private void btnEnabled(bool isSubmit)
         {
             if ( isSubmit )
@@ -1837,7 +1835,7 @@ namespace calroNo
 
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnClearOtherFile_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("你是否需要清除附件?", "确认信息", MessageBoxButtons.OKCancel) == DialogResult.OK)
             {

@@ -9,9 +9,9 @@ namespace com.evtafen.client.crypto {
         [ LineNumberTable(new byte[] { 159, 155, 159, 14, 102, 
             127, 15 }), MethodImpl(MethodImplOptions.NoInlining) ]
         public static void main(string[] args) {
-            java.lang.System.@out.println((object) new java.lang.StringBuilder().append((object) "Use SHA-256 Digest:").append((object) CytaRa.digest((string) "张三", (string) "SHA-256")).toString());
+            java.lang.System.@out.println(new java.lang.StringBuilder().append("Use SHA-256 Digest:").append(CytaRa.digest("张三", "SHA-256")).toString());
             string publicKeyText = "MIGfMA0GCSqGSIb3DQEBAQUAA4GNADCBiQKBgQCwqFbWSE7kJlQPD9m+P7qhwNLzCqTJ3Qj54fJSvIjveC6OzqcN1KLKBoE6NoWRW6yBBqAm/5XI9NdIynhQf3YQnJtJ8soV75rV1tl9JUYOfxQog3jVirL9h7VeAapX65ENKKVV/ZDShmmJDRLcj/6isnnRH1XUpuv2YoZJYBGnIwIDAQAB";
-            java.lang.System.@out.println((object) new java.lang.StringBuilder().append((object) "Use SHA-256 Digest:").append((object) CytaRa.encrypt(Base64.decode(publicKeyText), (string) "23131张")).toString());
+            java.lang.System.@out.println(new java.lang.StringBuilder().append("Use SHA-256 Digest:").append(CytaRa.encrypt(Base64.decode(publicKeyText), "23131张")).toString());
         }
     }
 
@@ -27,11 +27,11 @@ namespace com.evtafen.client.crypto {
             java.security.spec.X509EncodedKeySpec keySpec = new java.security.spec.X509EncodedKeySpec(pubKeyText);
             // "RSA" with no mode or padding uses the provider's default transformation for both
             // the key factory and the cipher.
-            java.security.KeyFactory keyFactory = java.security.KeyFactory.getInstance((string) CytaRa.ALGORITHM);
-            java.security.PublicKey publicKey = keyFactory.generatePublic((java.security.spec.KeySpec) keySpec);
-            javax.crypto.Cipher cipher = javax.crypto.Cipher.getInstance((string) CytaRa.ALGORITHM);
-            cipher.init(javax.crypto.Cipher.ENCRYPT_MODE, (java.security.Key) publicKey);
-            byte[] sourceBytes = java.lang.String.instancehelper_getBytes(source, (string) CytaRa.STRING_FORMAT_UTF_8);
+            java.security.KeyFactory keyFactory = java.security.KeyFactory.getInstance(CytaRa.ALGORITHM);
+            java.security.PublicKey publicKey = keyFactory.generatePublic(keySpec);
+            javax.crypto.Cipher cipher = javax.crypto.Cipher.getInstance(CytaRa.ALGORITHM);
+            cipher.init(javax.crypto.Cipher.ENCRYPT_MODE, publicKey);
+            byte[] sourceBytes = java.lang.String.instancehelper_getBytes(source, CytaRa.STRING_FORMAT_UTF_8);
             // The UTF-8 bytes are Base64-encoded before encryption, so the plaintext the cipher
             // sees is the Base64 text, about four bytes for every three of input.
             byte[] encodedBytes = Base64.encodeToByte(sourceBytes);
@@ -57,14 +57,14 @@ namespace com.evtafen.client.crypto {
             byte[] bytes = java.lang.String.instancehelper_getBytes(strSrc);
             try {
                 // A null or empty algorithm name falls back to MD5.
-                if (encName == null || java.lang.String.instancehelper_equals(encName, (object)""))
+                if (encName == null || java.lang.String.instancehelper_equals(encName, ""))
                     encName = "MD5";
                 java.security.MessageDigest md = java.security.MessageDigest.getInstance(encName);
                 md.update(bytes);
                 return CytaRa.bytes2Hex(md.digest());
             } catch (java.security.NoSuchAlgorithmException) {
-                java.lang.System.@out.println((object) "Invalid algorithm.");
-                return (string) null;
+                java.lang.System.@out.println("Invalid algorithm.");
+                return null;
             }
         }
         public CytaRa() {
@@ -74,15 +74,14 @@ namespace com.evtafen.client.crypto {
         static public string bytes2Hex(byte[] bts) {
             string str = "";
             for (int i = 0; i < bts.Length; i++) {
-                string str2;
                 // Masking with 255 turns the signed byte into 0..255, so -1 becomes "ff" rather
                 // than "ffffffff".
-                str2 = java.lang.Integer.toHexString((int) bts[i] & 255);
+                string str2 = java.lang.Integer.toHexString(bts[i] & 255);
                 // Pads single-digit values, so 0x0A becomes "0a" and every byte gives exactly two
                 // characters.
                 if (str2.Length == 1)
-                    str = (string) new java.lang.StringBuilder().append((object) str).append((object) "0").toString();
-                str = (string) new java.lang.StringBuilder().append((object) str).append((object) str2).toString();
+                    str = new java.lang.StringBuilder().append(str).append("0").toString();
+                str = new java.lang.StringBuilder().append(str).append(str2).toString();
             }
             return str;
         }

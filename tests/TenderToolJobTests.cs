@@ -51,7 +51,7 @@ namespace Tests
         {
             using (var s = TenderToolSession.Start())
             {
-                var texts = s.Click("btnOpenTenderParameters_Click", Dialogs.On<ReadZbFile>(f => Priv.Call(f, "button1_Click", null, EventArgs.Empty)));
+                var texts = s.Click("btnOpenTenderParameters_Click", Dialogs.On<ReadZbFile>(f => Priv.Call(f, "btnCancel_Click", null, EventArgs.Empty)));
                 Assert.Contains(texts, t => t.Contains("CA互认组件初始化失败"));
                 Assert.Equal("", TenderToolClass.Global.pTenderXML);
                 Assert.False(s.Control<TabControl>("tabs").Visible);
@@ -210,7 +210,7 @@ namespace Tests
                 Assert.Contains(s.Click("btnFileOtherLoad_Click", Dialogs.PickFile(txt)), t => t.Contains("文件扩展名不支持"));
 
                 s.Click("btnClearFile_Click");
-                s.Click("button4_Click");
+                s.Click("btnClearOtherFile_Click");
                 Assert.Equal("", s.Control<Label>("lblFileOther").Text);
                 Assert.Equal("", s.Control<Label>("lblFileOther1").Text);
             }
