@@ -4,7 +4,6 @@ namespace AxMelveRo
     using System.ComponentModel;
     using System.Windows.Forms;
     
-    
     /// <summary>
     /// The designer attaches a double-clicked control's handler to this event because it is named
     /// as the default.
@@ -33,18 +32,6 @@ namespace AxMelveRo
         /// </summary>
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         
-        private System.EventHandler onEp_AfterControlReady;
-        
-        private System.EventHandler onEp_AfterDelSignatureEvent;
-        
-        private System.EventHandler onEp_AfterSignPDFEvent;
-        
-        private _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler onEp_AfterAddCommentEvent;
-        
-        private _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler onEp_AfterDelCommentEvent;
-        
-        private System.EventHandler onEp_AfterUpload;
-        
         /// <summary>
         /// AxHost uses this CLSID string to create the control when the handle is created. Nothing
         /// is loaded at construction time.
@@ -55,208 +42,20 @@ namespace AxMelveRo
         }
 
         /// <summary>
-        /// All six events share one add/remove pattern. It updates the backing delegate without a
-        /// lock by retrying a compare-and-swap until no other thread changed the field in between.
+        /// The control's events, raised on this wrapper by the Raise methods below.
         /// </summary>
-        public event System.EventHandler Ep_AfterControlReady
-        {
-            add
-            {
-                System.EventHandler handler;
-                handler = this.onEp_AfterControlReady;
-                System.EventHandler wrappedHandler;
-                // If another thread swaps the field after it is read, CompareExchange returns that
-                // newer value instead. The loop then recombines from it, so neither thread's
-                // handler is lost.
-                do
-                {
-                    wrappedHandler = handler;
-                    // Delegate.Combine with a null current value returns the added handler itself.
-                    // This makes the first subscription work without a special case.
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    // The swap succeeds only when the field still holds wrappedHandler. The
-                    // returned value is compared by reference, so an equal but different delegate
-                    // instance forces another pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterControlReady, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-            remove
-            {
-                System.EventHandler handler;
-                handler = this.onEp_AfterControlReady;
-                System.EventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    // Delegate.Remove returns the list unchanged when the handler is not
-                    // subscribed, so removing an unknown handler is a no-op. Removing the last
-                    // handler leaves the field null.
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterControlReady, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-        }
+        public event System.EventHandler Ep_AfterControlReady;
 
-        public event System.EventHandler Ep_AfterDelSignatureEvent
-        {
-            add
-            {
-                System.EventHandler handler;
-                handler = this.onEp_AfterDelSignatureEvent;
-                System.EventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterDelSignatureEvent, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-            remove
-            {
-                System.EventHandler handler;
-                handler = this.onEp_AfterDelSignatureEvent;
-                System.EventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterDelSignatureEvent, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-        }
-        
-        public event System.EventHandler Ep_AfterSignPDFEvent
-        {
-            add
-            {
-                System.EventHandler handler;
-                handler = this.onEp_AfterSignPDFEvent;
-                System.EventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterSignPDFEvent, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-            remove
-            {
-                System.EventHandler handler;
-                handler = this.onEp_AfterSignPDFEvent;
-                System.EventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterSignPDFEvent, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-        }
-        
-        /// <summary>
-        /// Unlike the plain EventHandler events, this one carries an argument object built by the
-        /// multicaster from the string the control reports.
-        /// </summary>
-        public event _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler Ep_AfterAddCommentEvent
-        {
-            add
-            {
-                _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler handler;
-                handler = this.onEp_AfterAddCommentEvent;
-                _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler newHandler = ((_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterAddCommentEvent, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-            remove
-            {
-                _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler handler;
-                handler = this.onEp_AfterAddCommentEvent;
-                _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler newHandler = ((_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterAddCommentEvent, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-        }
-        
-        /// <summary>
-        /// The handler type here mirrors the add-comment event and likewise receives the control's
-        /// string value in its argument object.
-        /// </summary>
-        public event _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler Ep_AfterDelCommentEvent
-        {
-            add
-            {
-                _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler handler;
-                handler = this.onEp_AfterDelCommentEvent;
-                _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler newHandler = ((_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterDelCommentEvent, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-            remove
-            {
-                _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler handler;
-                handler = this.onEp_AfterDelCommentEvent;
-                _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler newHandler = ((_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterDelCommentEvent, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-        }
-        
-        public event System.EventHandler Ep_AfterUpload
-        {
-            add
-            {
-                System.EventHandler handler;
-                handler = this.onEp_AfterUpload;
-                System.EventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterUpload, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-            remove
-            {
-                System.EventHandler handler;
-                handler = this.onEp_AfterUpload;
-                System.EventHandler wrappedHandler;
-                do
-                {
-                    wrappedHandler = handler;
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEp_AfterUpload, newHandler, wrappedHandler);
-                }
-                while ((object)handler != (object)wrappedHandler);
-            }
-        }
-        
+        public event System.EventHandler Ep_AfterDelSignatureEvent;
+
+        public event System.EventHandler Ep_AfterSignPDFEvent;
+
+        public event _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler Ep_AfterAddCommentEvent;
+
+        public event _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler Ep_AfterDelCommentEvent;
+
+        public event System.EventHandler Ep_AfterUpload;
+
         /// <summary>
         /// Every wrapper method below follows the same shape. It throws
         /// InvalidActiveXStateException while ocx is null, meaning before the handle is created or
@@ -1007,9 +806,9 @@ namespace AxMelveRo
         /// </summary>
         internal void RaiseOnEp_AfterControlReady(object sender, System.EventArgs e)
         {
-            if ((this.onEp_AfterControlReady != null))
+            if ((this.Ep_AfterControlReady != null))
             {
-                this.onEp_AfterControlReady(sender, e);
+                this.Ep_AfterControlReady(sender, e);
             }
         }
         
@@ -1019,9 +818,9 @@ namespace AxMelveRo
         /// </summary>
         internal void RaiseOnEp_AfterDelSignatureEvent(object sender, System.EventArgs e)
         {
-            if ((this.onEp_AfterDelSignatureEvent != null))
+            if ((this.Ep_AfterDelSignatureEvent != null))
             {
-                this.onEp_AfterDelSignatureEvent(sender, e);
+                this.Ep_AfterDelSignatureEvent(sender, e);
             }
         }
         
@@ -1031,9 +830,9 @@ namespace AxMelveRo
         /// </summary>
         internal void RaiseOnEp_AfterSignPDFEvent(object sender, System.EventArgs e)
         {
-            if ((this.onEp_AfterSignPDFEvent != null))
+            if ((this.Ep_AfterSignPDFEvent != null))
             {
-                this.onEp_AfterSignPDFEvent(sender, e);
+                this.Ep_AfterSignPDFEvent(sender, e);
             }
         }
         
@@ -1043,9 +842,9 @@ namespace AxMelveRo
         /// </summary>
         internal void RaiseOnEp_AfterAddCommentEvent(object sender, _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEvent e)
         {
-            if ((this.onEp_AfterAddCommentEvent != null))
+            if ((this.Ep_AfterAddCommentEvent != null))
             {
-                this.onEp_AfterAddCommentEvent(sender, e);
+                this.Ep_AfterAddCommentEvent(sender, e);
             }
         }
         
@@ -1055,9 +854,9 @@ namespace AxMelveRo
         /// </summary>
         internal void RaiseOnEp_AfterDelCommentEvent(object sender, _IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEvent e)
         {
-            if ((this.onEp_AfterDelCommentEvent != null))
+            if ((this.Ep_AfterDelCommentEvent != null))
             {
-                this.onEp_AfterDelCommentEvent(sender, e);
+                this.Ep_AfterDelCommentEvent(sender, e);
             }
         }
         
@@ -1067,9 +866,9 @@ namespace AxMelveRo
         /// </summary>
         internal void RaiseOnEp_AfterUpload(object sender, System.EventArgs e)
         {
-            if ((this.onEp_AfterUpload != null))
+            if ((this.Ep_AfterUpload != null))
             {
-                this.onEp_AfterUpload(sender, e);
+                this.Ep_AfterUpload(sender, e);
             }
         }
     }
