@@ -12,31 +12,13 @@ namespace DorriTra
 		private ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
 		/// <summary>
-		/// Finds the connection point for the event interface with the IID below and starts an
+		/// Finds the connection point for the _IUKeyCertEvents interface and starts an
 		/// empty sink helper list.
 		/// </summary>
 		private void Init()
 		{
 			IConnectionPoint pCP = null;
-			Guid riid = new Guid( new byte[]
-			{
-				28,
-				194,
-				215,
-				236,
-				184,
-				27,
-				255,
-				67,
-				154,
-				11,
-				206,
-				252,
-				234,
-				136,
-				151,
-				215
-			});
+			Guid riid = typeof(_IUKeyCertEvents).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint( ref riid, out pCP);
 			this.m_ConnectionPoint = pCP;
 			this.m_aEventSinkHelpers = new ArrayList();

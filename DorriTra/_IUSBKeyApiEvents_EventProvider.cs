@@ -14,25 +14,7 @@ namespace DorriTra
 		private void Init()
 		{
 			IConnectionPoint pCP = null;
-			Guid riid = new Guid( new byte[]
-			{
-				166,
-				26,
-				227,
-				200,
-				17,
-				120,
-				82,
-				73,
-				131,
-				80,
-				205,
-				50,
-				123,
-				49,
-				36,
-				42
-			});
+			Guid riid = typeof(_IUSBKeyApiEvents).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint( ref riid, out pCP);
 			this.m_ConnectionPoint = pCP;
 			this.m_aEventSinkHelpers = new ArrayList();

@@ -22,7 +22,7 @@ namespace MeldeVo
         private void Init()
         {
             IConnectionPoint pCP = null;
-            Guid g = new Guid(new Byte[] {212, 156, 115, 71, 69, 96, 0, 78, 188, 87, 55, 141, 30, 101, 156, 101});
+            Guid g = typeof(_ITGPDFPlugInCtrlEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();

@@ -190,8 +190,7 @@ namespace MelveRo
         /// </summary>
         private void Finalize()
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            lock (this)
             {
                 if (m_ConnectionPoint == null)
                 {
@@ -204,10 +203,6 @@ namespace MelveRo
                 Marshal.ReleaseComObject(m_ConnectionPoint);
                 m_ConnectionPoint = null;
                 m_aEventSinkHelpers = null;
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
             }
         }
     }

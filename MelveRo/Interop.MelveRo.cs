@@ -125,11 +125,7 @@ namespace MelveRo
 			// This interface id selects which connection point the container returns. It must
 			// match the event interface the sink helper implements, or Advise will not deliver
 			// these events.
-			System.Guid riid = new System.Guid(new byte[16]
-			{
-				222, 7, 154, 60, 186, 155, 251, 64, 181, 40,
-				247, 209, 97, 206, 82, 203
-			});
+			System.Guid riid = typeof(_IZJGGZYPDFPlugInCtrlEvents).GUID;
 			// Init assumes the container offers this connection point. pCP is used as returned,
 			// with no null check.
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
@@ -142,8 +138,7 @@ namespace MelveRo
 		{
 			// Locking on this serializes every add and remove, so Init, the list and the
 			// connection point change together.
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				// The connection is set up lazily on the first subscription of any event, and
 				// again after the last one has been removed.
@@ -161,16 +156,11 @@ namespace MelveRo
 				sinkHelper.m_Ep_AfterControlReadyDelegate = h;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void remove_Ep_AfterControlReady(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterControlReadyEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				// The list is null before the first add and after the last sink is removed, so
 				// there is nothing to unadvise.
@@ -209,16 +199,11 @@ namespace MelveRo
 					break;
 				}
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void add_Ep_AfterDelSignature(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelSignatureEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				if (m_ConnectionPoint == null)
 				{
@@ -231,16 +216,11 @@ namespace MelveRo
 				sinkHelper.m_Ep_AfterDelSignatureDelegate = h;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void remove_Ep_AfterDelSignature(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelSignatureEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				if (m_aEventSinkHelpers == null)
 				{
@@ -266,16 +246,11 @@ namespace MelveRo
 					break;
 				}
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void add_Ep_AfterSignPDF(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterSignPDFEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				if (m_ConnectionPoint == null)
 				{
@@ -288,16 +263,11 @@ namespace MelveRo
 				sinkHelper.m_Ep_AfterSignPDFDelegate = h;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void remove_Ep_AfterSignPDF(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterSignPDFEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				if (m_aEventSinkHelpers == null)
 				{
@@ -323,16 +293,11 @@ namespace MelveRo
 					break;
 				}
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void add_Ep_AfterAddComment(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				if (m_ConnectionPoint == null)
 				{
@@ -345,16 +310,11 @@ namespace MelveRo
 				sinkHelper.m_Ep_AfterAddCommentDelegate = h;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void remove_Ep_AfterAddComment(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterAddCommentEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				if (m_aEventSinkHelpers == null)
 				{
@@ -380,16 +340,11 @@ namespace MelveRo
 					break;
 				}
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void add_Ep_AfterDelComment(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				if (m_ConnectionPoint == null)
 				{
@@ -402,16 +357,11 @@ namespace MelveRo
 				sinkHelper.m_Ep_AfterDelCommentDelegate = h;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void remove_Ep_AfterDelComment(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterDelCommentEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				if (m_aEventSinkHelpers == null)
 				{
@@ -437,16 +387,11 @@ namespace MelveRo
 					break;
 				}
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void add_Ep_AfterUpload(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterUploadEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				if (m_ConnectionPoint == null)
 				{
@@ -459,16 +404,11 @@ namespace MelveRo
 				sinkHelper.m_Ep_AfterUploadDelegate = h;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
 		}
 
 		public void remove_Ep_AfterUpload(_IZJGGZYPDFPlugInCtrlEvents_Ep_AfterUploadEventHandler h)
 		{
-			System.Threading.Monitor.Enter(this);
-			try
+			lock (this)
 			{
 				if (m_aEventSinkHelpers == null)
 				{
@@ -493,10 +433,6 @@ namespace MelveRo
 					m_aEventSinkHelpers = null;
 					break;
 				}
-			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
 			}
 		}
 

@@ -21,24 +21,7 @@ namespace TGOpenApiPlugInLib
     private void Init()
     {
       IConnectionPoint tmpConnectionPoint = null;
-      Guid eventsGuid = new Guid(new byte[] {
-                                    0xe1,
-                                    0x3b,
-                                    0xdb,
-                                    0x3d,
-                                    0xc5,
-                                    0x34,
-                                    0xab,
-                                    0x42,
-                                    0x8c,
-                                    0x85,
-                                    0xf8,
-                                    0x59,
-                                    0x18,
-                                    0xcf,
-                                    0x6,
-                                    0xed
-                                });
+      Guid eventsGuid = typeof(_ITGOpenApiCtrlEvents).GUID;
       this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmpConnectionPoint);
       this.m_ConnectionPoint = tmpConnectionPoint;
       this.m_aEventSinkHelpers = new ArrayList();
