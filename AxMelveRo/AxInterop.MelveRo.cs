@@ -72,8 +72,7 @@ namespace AxMelveRo
             }
             // The integer result is passed through without interpretation. Its meaning is defined
             // by the control, and EP_GetErrorMsg turns such codes into text.
-            int retVal = this.ocx.Ep_OpenFile(filePath, password, destPath);
-            return retVal;
+            return this.ocx.Ep_OpenFile(filePath, password, destPath);
         }
         
         /// <summary>
@@ -113,8 +112,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetCurrentFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetCurrentFilePath();
-            return retVal;
+            return this.ocx.Ep_GetCurrentFilePath();
         }
         
         public virtual void Ep_AddAboutLicense(string signLicense)
@@ -132,8 +130,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetVersion();
-            return retVal;
+            return this.ocx.Ep_GetVersion();
         }
         
         public virtual int Ep_GetPageCount()
@@ -142,8 +139,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_GetPageCount();
-            return retVal;
+            return this.ocx.Ep_GetPageCount();
         }
         
         public virtual int Ep_GetCurrentPageNo()
@@ -152,8 +148,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetCurrentPageNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_GetCurrentPageNo();
-            return retVal;
+            return this.ocx.Ep_GetCurrentPageNo();
         }
         
         /// <summary>
@@ -175,8 +170,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_PrintFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_PrintFile();
-            return retVal;
+            return this.ocx.Ep_PrintFile();
         }
         
         public virtual void Ep_GoToNextPage()
@@ -224,8 +218,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetSignatureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_GetSignatureCount();
-            return retVal;
+            return this.ocx.Ep_GetSignatureCount();
         }
         
         public virtual string Ep_GetSignatureData()
@@ -234,8 +227,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetSignatureData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetSignatureData();
-            return retVal;
+            return this.ocx.Ep_GetSignatureData();
         }
         
         public virtual string Ep_GetSignatureInfo()
@@ -244,8 +236,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetSignatureInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetSignatureInfo();
-            return retVal;
+            return this.ocx.Ep_GetSignatureInfo();
         }
         
         /// <summary>
@@ -258,8 +249,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddSignatureFromKeyWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_AddSignatureFromKeyWord(strText, nSignatureIndex, strUsbKeyPassword, nParam, nDeltaPos);
-            return retVal;
+            return this.ocx.Ep_AddSignatureFromKeyWord(strText, nSignatureIndex, strUsbKeyPassword, nParam, nDeltaPos);
         }
         
         /// <summary>
@@ -271,8 +261,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddSignatureFromKeyPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_AddSignatureFromKeyPosition(nPage, nXPos, nYPos, nSignatureIndex, strUsbKeyPassword);
-            return retVal;
+            return this.ocx.Ep_AddSignatureFromKeyPosition(nPage, nXPos, nYPos, nSignatureIndex, strUsbKeyPassword);
         }
         
         /// <summary>
@@ -323,8 +312,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddGenerateCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_AddGenerateCode(nPageIndex, strWaterMarkContent, nXPos, nYPos, alpha, fZoom, rotate);
-            return retVal;
+            return this.ocx.Ep_AddGenerateCode(nPageIndex, strWaterMarkContent, nXPos, nYPos, alpha, fZoom, rotate);
         }
         
         /// <summary>
@@ -337,8 +325,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddWaterMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_AddWaterMark(nPageIndex, strWaterMarkContent, left, bottom, picHeight, picWidth, alpha, rotate);
-            return retVal;
+            return this.ocx.Ep_AddWaterMark(nPageIndex, strWaterMarkContent, left, bottom, picHeight, picWidth, alpha, rotate);
         }
         
         public virtual short Ep_AddComment(short nPageIndex, short nXPos, short nYPos, string strContent, string strAuthor)
@@ -347,8 +334,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return retVal;
+            return this.ocx.Ep_AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
         
         public virtual string Ep_GetComment()
@@ -357,8 +343,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetComment();
-            return retVal;
+            return this.ocx.Ep_GetComment();
         }
         
         public virtual short Ep_SaveComment()
@@ -367,8 +352,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_SaveComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_SaveComment();
-            return retVal;
+            return this.ocx.Ep_SaveComment();
         }
         
         /// <summary>
@@ -403,8 +387,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AppendSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_AppendSignData(strSignatureData);
-            return retVal;
+            return this.ocx.Ep_AppendSignData(strSignatureData);
         }
         
         public virtual short Ep_MergeServerSignature(string strPdfpath, string strSignatureData)
@@ -413,8 +396,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_MergeServerSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_MergeServerSignature(strPdfpath, strSignatureData);
-            return retVal;
+            return this.ocx.Ep_MergeServerSignature(strPdfpath, strSignatureData);
         }
         
         public virtual short Ep_API_MergePDFSignature(string strPdfpath, string strSignatureData)
@@ -423,8 +405,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_API_MergePDFSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_API_MergePDFSignature(strPdfpath, strSignatureData);
-            return retVal;
+            return this.ocx.Ep_API_MergePDFSignature(strPdfpath, strSignatureData);
         }
         
         public virtual short Ep_AddCommentFromNote(string strNotesInfo, string strVal)
@@ -433,8 +414,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddCommentFromNote", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_AddCommentFromNote(strNotesInfo, strVal);
-            return retVal;
+            return this.ocx.Ep_AddCommentFromNote(strNotesInfo, strVal);
         }
         
         public virtual string Ep_InitCloudStamp(string userAccount, string userPassword, string ip, string port, string certSN)
@@ -443,8 +423,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_InitCloudStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_InitCloudStamp(userAccount, userPassword, ip, port, certSN);
-            return retVal;
+            return this.ocx.Ep_InitCloudStamp(userAccount, userPassword, ip, port, certSN);
         }
         
         public virtual void Ep_SetMode(short controlMode)
@@ -487,8 +466,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_Upload", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_Upload(strUrl);
-            return retVal;
+            return this.ocx.Ep_Upload(strUrl);
         }
         
         public virtual string EP_GetMegSignatureData()
@@ -497,8 +475,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GetMegSignatureData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_GetMegSignatureData();
-            return retVal;
+            return this.ocx.EP_GetMegSignatureData();
         }
         
         public virtual int EP_SetESignAccountConfigInfo(string pAccount, string pPassword, string progectId, string progectSecret)
@@ -507,8 +484,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_SetESignAccountConfigInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_SetESignAccountConfigInfo(pAccount, pPassword, progectId, progectSecret);
-            return retVal;
+            return this.ocx.EP_SetESignAccountConfigInfo(pAccount, pPassword, progectId, progectSecret);
         }
         
         public virtual int EP_DisplayToolBar(int lDisplayFlag, int buttonID)
@@ -517,8 +493,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_DisplayToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_DisplayToolBar(lDisplayFlag, buttonID);
-            return retVal;
+            return this.ocx.EP_DisplayToolBar(lDisplayFlag, buttonID);
         }
         
         public virtual int EP_GotoBookmark(string bookmarkName)
@@ -527,8 +502,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GotoBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_GotoBookmark(bookmarkName);
-            return retVal;
+            return this.ocx.EP_GotoBookmark(bookmarkName);
         }
         
         public virtual int EP_SetLoginType(int loginOrder, string loginType)
@@ -537,8 +511,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_SetLoginType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_SetLoginType(loginOrder, loginType);
-            return retVal;
+            return this.ocx.EP_SetLoginType(loginOrder, loginType);
         }
         
         public virtual string EP_GetPDFSignInfo()
@@ -547,8 +520,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GetPDFSignInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_GetPDFSignInfo();
-            return retVal;
+            return this.ocx.EP_GetPDFSignInfo();
         }
         
         public virtual int EP_SetHideKeywords(string hideKeywords)
@@ -557,8 +529,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_SetHideKeywords", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_SetHideKeywords(hideKeywords);
-            return retVal;
+            return this.ocx.EP_SetHideKeywords(hideKeywords);
         }
         
         public virtual int EP_SetSignImgVisiable(int lType, int lFlag)
@@ -567,8 +538,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_SetSignImgVisiable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_SetSignImgVisiable(lType, lFlag);
-            return retVal;
+            return this.ocx.EP_SetSignImgVisiable(lType, lFlag);
         }
         
         public virtual string EP_GetTextPos(string filePath, string text)
@@ -577,8 +547,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GetTextPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_GetTextPos(filePath, text);
-            return retVal;
+            return this.ocx.EP_GetTextPos(filePath, text);
         }
         
         /// <summary>
@@ -590,8 +559,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GetErrorMsg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_GetErrorMsg(errorCode);
-            return retVal;
+            return this.ocx.EP_GetErrorMsg(errorCode);
         }
         
         public virtual int EP_InitServer(string serverInfo)
@@ -600,8 +568,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_InitServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_InitServer(serverInfo);
-            return retVal;
+            return this.ocx.EP_InitServer(serverInfo);
         }
         
         public virtual int EP_SetLoginInfo(string loginInfo)
@@ -610,8 +577,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_SetLoginInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_SetLoginInfo(loginInfo);
-            return retVal;
+            return this.ocx.EP_SetLoginInfo(loginInfo);
         }
         
         public virtual string EP_EncryptFile(string srcFile, string dstFile, string encParam)
@@ -620,8 +586,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_EncryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_EncryptFile(srcFile, dstFile, encParam);
-            return retVal;
+            return this.ocx.EP_EncryptFile(srcFile, dstFile, encParam);
         }
         
         public virtual int EP_AddBookmark(string bookmark)
@@ -630,8 +595,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_AddBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_AddBookmark(bookmark);
-            return retVal;
+            return this.ocx.EP_AddBookmark(bookmark);
         }
         
         public virtual int EP_DeleteBookmark(string bookmark)
@@ -640,8 +604,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_DeleteBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_DeleteBookmark(bookmark);
-            return retVal;
+            return this.ocx.EP_DeleteBookmark(bookmark);
         }
         
         public virtual string EP_EncryptData(string inDataB64, string encParam)
@@ -650,8 +613,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_EncryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_EncryptData(inDataB64, encParam);
-            return retVal;
+            return this.ocx.EP_EncryptData(inDataB64, encParam);
         }
         
         public virtual string EP_DecryptData(string digitalEnvelopeB64, string symKeyB64)
@@ -660,8 +622,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_DecryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_DecryptData(digitalEnvelopeB64, symKeyB64);
-            return retVal;
+            return this.ocx.EP_DecryptData(digitalEnvelopeB64, symKeyB64);
         }
         
         public virtual string EP_ServerForward(string jsonParam)
@@ -670,8 +631,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_ServerForward", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_ServerForward(jsonParam);
-            return retVal;
+            return this.ocx.EP_ServerForward(jsonParam);
         }
         
         public virtual string EP_GetCertInfo(string certB64, int type)
@@ -680,8 +640,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GetCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_GetCertInfo(certB64, type);
-            return retVal;
+            return this.ocx.EP_GetCertInfo(certB64, type);
         }
         
         public virtual int Ep_PrintFileEx(string jsonParam)
@@ -690,8 +649,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_PrintFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_PrintFileEx(jsonParam);
-            return retVal;
+            return this.ocx.Ep_PrintFileEx(jsonParam);
         }
         
         public virtual string Ep_GetCAProviderList(string extInfo)
@@ -700,8 +658,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetCAProviderList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetCAProviderList(extInfo);
-            return retVal;
+            return this.ocx.Ep_GetCAProviderList(extInfo);
         }
         
         public virtual string Ep_InitCAPlugin(string jsonParam)
@@ -710,8 +667,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_InitCAPlugin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_InitCAPlugin(jsonParam);
-            return retVal;
+            return this.ocx.Ep_InitCAPlugin(jsonParam);
         }
         
         public virtual string Ep_GetCertList(string jsonParam)
@@ -720,8 +676,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetCertList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetCertList(jsonParam);
-            return retVal;
+            return this.ocx.Ep_GetCertList(jsonParam);
         }
         
         public virtual int Ep_SignPDFByMobileShield(string signParams)
@@ -730,8 +685,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_SignPDFByMobileShield", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_SignPDFByMobileShield(signParams);
-            return retVal;
+            return this.ocx.Ep_SignPDFByMobileShield(signParams);
         }
         
         public virtual string Ep_InitOpenApiServer(string jsonParam)
@@ -740,8 +694,7 @@ namespace AxMelveRo
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_InitOpenApiServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_InitOpenApiServer(jsonParam);
-            return retVal;
+            return this.ocx.Ep_InitOpenApiServer(jsonParam);
         }
         
         /// <summary>

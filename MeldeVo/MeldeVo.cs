@@ -18,9 +18,9 @@ namespace MeldeVo {
         /// Raised by the COM connection point on the component's own thread; with no handler
         /// attached the event is dropped without error.
         /// </summary>
-        public void OnEventFinish(int a, int b, string c) {
+        public void OnEventFinish(int eventID, int errorCode, string msg) {
             if (m_OnEventFinishDelegate != null) {
-                m_OnEventFinishDelegate.Invoke(a, b, c);
+                m_OnEventFinishDelegate.Invoke(eventID, errorCode, msg);
                 return;
             }
         }

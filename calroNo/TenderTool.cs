@@ -348,9 +348,7 @@ namespace calroNo
         /// <returns></returns>
         public static string makeDateTimeId()
         {
-            string returnStr;
-            int ddd = System.DateTime.Now.Year;
-            returnStr = ddd.ToString();
+            string returnStr = System.DateTime.Now.Year.ToString();
 
             returnStr += makeXstr(System.DateTime.Now.Month.ToString(), 2);
             returnStr += makeXstr(System.DateTime.Now.Day.ToString(), 2);
@@ -397,8 +395,6 @@ namespace calroNo
                     return;
                 }
                 _tdm.ProjectID = Global.pPrjNo;
-                string dt = makeDateTimeId();
-
                 _savePath = Application.StartupPath + @"\SubmitData\new\" + makeDateTimeId() + @"\";
                 if (!Directory.Exists(_savePath))
                 {
@@ -1806,7 +1802,7 @@ namespace calroNo
                 ofdYhd.RestoreDirectory = true;
                 ofdYhd.FilterIndex = 1;
                 DialogResult dr = ofdYhd.ShowDialog();
-                string fileName = ofdYhd.FileName; ;
+                string fileName = ofdYhd.FileName;
                 string ext = System.IO.Path.GetExtension(ofdYhd.FileName);
                 if (strFilter.IndexOf(ext) < 0)
                 {
@@ -2076,8 +2072,8 @@ namespace calroNo
 
         private void btnOtherFile_Click(object sender, EventArgs e)
         {
-            string projectID = ReadAppSet("FileDownUrl") + Global.pSectId;
-            BrowserHelper.OpenBrowserUrl(projectID);
+            string fileDownUrl = ReadAppSet("FileDownUrl") + Global.pSectId;
+            BrowserHelper.OpenBrowserUrl(fileDownUrl);
         }
 
         private void btnBaohan_Click(object sender, EventArgs e)
@@ -2090,13 +2086,11 @@ namespace calroNo
                 return;
             }
 
-            string hex16Time;
-            DateTime dt = System.DateTime.Now;
-            hex16Time = dt.ToString("yyyyMMdd");
+            string time = System.DateTime.Now.ToString("yyyyMMdd");
             //取md5签名 开发商提供取32位小写
-            string Sign = MyTools.GetMd5Str(companyName + hex16Time + "YOUR_BAOHAN_API_KEY");
-            string pdfUrl = ReadAppSet("BaoHanUrl") + Uri.EscapeDataString(ProjectID.Text) + "&SectNo=" + Uri.EscapeDataString(SectionNo.Text) + "&CustomerName=" + Uri.EscapeDataString(companyName) + "&Time=" + hex16Time + "&Sign=" + Sign+"&insurers=PAIC";
-            BrowserHelper.OpenBrowserUrl(pdfUrl);
+            string Sign = MyTools.GetMd5Str(companyName + time + "YOUR_BAOHAN_API_KEY");
+            string baoHanUrl = ReadAppSet("BaoHanUrl") + Uri.EscapeDataString(ProjectID.Text) + "&SectNo=" + Uri.EscapeDataString(SectionNo.Text) + "&CustomerName=" + Uri.EscapeDataString(companyName) + "&Time=" + time + "&Sign=" + Sign+"&insurers=PAIC";
+            BrowserHelper.OpenBrowserUrl(baoHanUrl);
             
         }
 
@@ -2280,8 +2274,8 @@ namespace calroNo
 
         private void btnCA_Click(object sender, EventArgs e)
         {
-            string pdfUrl = ReadAppSet("CAUrl");
-            BrowserHelper.OpenBrowserUrl(pdfUrl);
+            string caUrl = ReadAppSet("CAUrl");
+            BrowserHelper.OpenBrowserUrl(caUrl);
         }
 
     }
