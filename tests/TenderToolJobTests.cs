@@ -11,7 +11,7 @@ namespace Tests
     public class TenderToolJobTests
     {
         [Fact]
-        public void T1_StartShowsTitleVersionSplashAndSetsToolbar()
+        public void StartShowsTitleVersionSplashAndSetsToolbar()
         {
             using (var s = TenderToolSession.Start())
             {
@@ -25,7 +25,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T1_NewerVersionOnTheServerEndsTheProgram()
+        public void NewerVersionOnTheServerEndsTheProgram()
         {
             string original = File.ReadAllText(TenderToolSession.ServiceData);
             File.WriteAllText(TenderToolSession.ServiceData, original.Replace("<LastVersion No=\"1\"", "<LastVersion No=\"2\""));
@@ -47,7 +47,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T2_ImportTenderFileBehindTheCaComponent()
+        public void ImportTenderFileBehindTheCaComponent()
         {
             using (var s = TenderToolSession.Start())
             {
@@ -67,7 +67,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T14_OtherButtonsReachTheUploadToolTheManualAndTheGuaranteeUrl()
+        public void OtherButtonsReachTheUploadToolTheManualAndTheGuaranteeUrl()
         {
             using (var s = TenderToolSession.Start())
             {
@@ -97,7 +97,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T4_LoadPdfIntoDocumentTab()
+        public void LoadPdfIntoDocumentTab()
         {
             using (var s = TenderToolSession.Start())
             {
@@ -125,7 +125,7 @@ namespace Tests
     public class TenderToolDocumentJobTests
     {
         [Fact]
-        public void T5_MergeSeveralPdfsIntoOneTab()
+        public void MergeSeveralPdfsIntoOneTab()
         {
             using (var s = TenderToolSession.Start())
             {
@@ -160,7 +160,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T6_SwitchTabsOpensTheTabsPdfAndShowsScoreItems()
+        public void SwitchTabsOpensTheTabsPdfAndShowsScoreItems()
         {
             using (var s = TenderToolSession.Start())
             {
@@ -184,7 +184,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T7_AttachBillOfQuantitiesAndOtherFile()
+        public void AttachBillOfQuantitiesAndOtherFile()
         {
             using (var s = TenderToolSession.Start())
             {
@@ -220,7 +220,7 @@ namespace Tests
     public class TenderToolSubmitJobTests
     {
         [Fact]
-        public void T8_SubmitChecksSignaturesThenLocks()
+        public void SubmitChecksSignaturesThenLocks()
         {
             using (var s = TenderToolSession.Prepared())
             {
@@ -245,7 +245,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T8_SubmitRefusesBadInput()
+        public void SubmitRefusesBadInput()
         {
             using (var s = TenderToolSession.Prepared())
             {
@@ -260,7 +260,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T9_T11_ExportThenOpenWithPassword()
+        public void ExportThenOpenWithPassword()
         {
             string folder = TenderToolSession.NewDir("t9");
             string password;
@@ -311,7 +311,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T10_SaveTemporaryFile()
+        public void SaveTemporaryFile()
         {
             using (var s = TenderToolSession.Prepared())
             {
@@ -328,7 +328,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T12_T13_PrintThenCancelSubmission()
+        public void PrintThenCancelSubmission()
         {
             using (var s = TenderToolSession.Prepared())
             {

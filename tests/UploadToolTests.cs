@@ -32,9 +32,9 @@ namespace Tests
         }
 
         [Fact]
-        public void R1_R2_MainFormUploadsAndTellsTheService()
+        public void MainFormUploadsAndTellsTheService()
         {
-            string file = MakeFile("投标_R2.tdxe", 250000);
+            string file = MakeFile("投标.tdxe", 250000);
             using (var form = new MainForm())
             {
                 Dialogs.Answer(() => form.Show());
@@ -45,12 +45,12 @@ namespace Tests
                 bool ok = false;
                 var texts = Dialogs.Answer(() => ok = form.Upload());
                 Assert.True(ok, string.Join(";", texts));
-                Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(FtpRoot, "2001", "投标_R2.tdxe")));
+                Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(FtpRoot, "2001", "投标.tdxe")));
                 Assert.Equal(100, form.Controls.OfType<ProgressBar>().Single().Value * 100 / form.Controls.OfType<ProgressBar>().Single().Maximum);
                 string hash = BitConverter.ToString(System.Security.Cryptography.SHA1.Create().ComputeHash(File.ReadAllBytes(file))).Replace("-", "");
-                Assert.Contains(texts, t => t.Contains("投标文件已上传：OK 投标_R2.tdxe " + hash));
+                Assert.Contains(texts, t => t.Contains("投标文件已上传：OK 投标.tdxe " + hash));
                 string uploads = File.ReadAllText(Path.Combine(Path.GetDirectoryName(TenderToolSession.ServiceData), "uploads.log"));
-                Assert.Contains("\t1001\t2001\tC01\t投标_R2.tdxe\t" + hash, uploads);
+                Assert.Contains("\t1001\t2001\tC01\t投标.tdxe\t" + hash, uploads);
             }
         }
 

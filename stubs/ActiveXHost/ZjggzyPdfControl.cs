@@ -34,7 +34,7 @@ namespace ActiveXHost
             }
         }
 
-        /// <summary>What a member that no job calls does: fails plainly, naming itself.</summary>
+        /// <summary>What a member that the programs do not call does: fails plainly, naming itself.</summary>
         internal static Exception NotOffered(string member)
         {
             return new NotSupportedException(member + " is not offered by the PDF control stand-in");
