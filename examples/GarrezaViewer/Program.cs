@@ -1,4 +1,4 @@
-// Example of the GARREZA PDF plug-in control (001 + 003): a form hosting AxGARREZAPlugInCtrl loads the
+// Example of the GARREZA PDF plug-in control (AxMeldeVo + MeldeVo): a form hosting AxGARREZAPlugInCtrl loads the
 // PDF given on the command line and shows its document info, then closes. On this machine it runs
 // through the ActiveX host stand-in (see README).
 using System;
